@@ -1,0 +1,104 @@
+using System;
+
+using System.Reflection;
+using System.Collections.Generic;
+
+namespace Pridedor.Liger.Utils
+{
+    public class AttributeUtil
+    {
+
+        public static List<Type> GetClassTypeList(String packageName, Type attributeType)
+        {
+            return GetClassTypeList(packageName, attributeType, false);
+        }
+
+        public static List<Type> GetClassTypeList(String packageName, Type attributeType, bool recurrence)
+        {
+            List<Type> list = new List<Type>();
+            foreach (Assembly ass in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                foreach (Type t in ass.GetTypes())
+                {
+                    if (t.Namespace != null && packageName.Length <= t.Namespace.Length)
+                    {
+                        if (recurrence)
+                        {
+                            if (t.Namespace.StartsWith(packageName) && HasAttribute(t, attributeType))
+                            {
+                                list.Add(t);
+                            }
+                        }
+                        else if (packageName == t.Namespace && HasAttribute(t, attributeType))
+                        {
+                            list.Add(t);
+                        }
+
+                    }
+
+                }
+            }
+            return list;
+        }
+
+        public static List<Type> GetClassTypeRecurrenceList(String packageName, Type attributeType)
+        {
+            List<Type> list = new List<Type>();
+            foreach (Assembly ass in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                foreach (Type t in ass.GetTypes())
+                {
+                    if (packageName.Substring(0, t.Namespace.Length) == t.Namespace)
+                    {
+                        if (HasAttribute(t, attributeType))
+                        {
+                            list.Add(t);
+                        }
+                    }
+                }
+            }
+            return list;
+        }
+
+        public static List<MethodInfo> GetMethodTypeList(Type type, Type attributeType)
+        {
+            List<MethodInfo> list = new List<MethodInfo>();
+            foreach (MethodInfo mi in type.GetMethods())
+            {
+                if (HasAttribute(mi, attributeType))
+                {
+                    list.Add(mi);
+                }
+            }
+            return list;
+        }
+
+        public static List<T> GetCustomAttribute<T>(MemberInfo info) where T : Attribute
+        {
+            List<T> list = new List<T>();
+            foreach (Attribute attribute in Attribute.GetCustomAttributes(info, typeof(T)))
+            {
+                T t = (T)attribute;
+                list.Add(t);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// クラスに合った属性を判定する
+        /// </summary>
+        static bool HasAttribute(MemberInfo info, Type attributeType)
+        {
+            foreach (Attribute attribute in Attribute.GetCustomAttributes(info, attributeType))
+            {
+                if (attribute != null)
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+    }
+}

@@ -1,0 +1,157 @@
+using System;
+using System.Text;
+using NUnit.Framework;
+
+namespace Pridedor.Liger.Utils
+{
+    public class ConvertUtil
+    {
+
+        /// <summary>
+        /// TryParseでfalseが戻った場合の戻り値は
+        /// Double.NaNとする
+        /// </summary>
+        /// <param name="source">変換元の値(文字列)</param>
+        public static double ToDouble(string source)
+        {
+            return ToDoubleDef(source, double.NaN);
+        }
+
+        /// <summary>
+        /// TryParseでfalseが戻った場合の戻り値は
+        /// 指定した初期値とする。
+        /// </summary>
+        /// <param name="source">変換元の値(文字列)</param>
+        public static double ToDoubleDef(string source, double def)
+        {
+            string trimSource = source.Trim();
+
+            //文字列の桁数が0以下の場合、初期値を返す
+            if (trimSource.Length == 0)
+            {
+                return def;
+            }
+
+            double retDouble;
+            bool ret = Double.TryParse(trimSource, out retDouble);
+
+            if (ret)
+            {
+                return retDouble;
+            }
+            else
+            {
+                return def;
+            }
+        }
+
+        /// <summary>
+        /// TryParseでfalseが戻った場合の戻り値は
+        /// decimal.Zero(0)とする。
+        /// </summary>
+        public static decimal ToDecimal(string source)
+        {
+            return ToDecimalDef(source, decimal.Zero);
+        }
+
+        /// <summary>
+        /// TryParseでfalseが戻った場合の戻り値は
+        /// 指定した初期値とする。
+        /// </summary>
+        /// <param name="source">変換元の値(文字列)</param>
+        public static decimal ToDecimalDef(string source, decimal def)
+        {
+            string trimSource = source.Trim();
+
+            //文字列の桁数が0以下の場合、初期値を返す
+            if (trimSource.Length == 0)
+            {
+                return def;
+            }
+
+            decimal retDecimal;
+            bool ret = decimal.TryParse(trimSource, out retDecimal);
+
+            if (ret)
+            {
+                return retDecimal;
+            }
+            else
+            {
+                return def;
+            }
+        }
+
+        public static int ToInt32Def(string source, int def)
+        {
+            string trimSource = source.Trim();
+
+            //文字列の桁数が0以下の場合、初期値を返す
+            if (trimSource.Length == 0)
+            {
+                return def;
+            }
+
+            int retInt;
+            bool ret = int.TryParse(trimSource, out retInt);
+
+            if (ret)
+            {
+                return retInt;
+            }
+            else
+            {
+                return def;
+            }
+        }
+
+        public static string ByteArrayToString(Byte[] data)
+        {
+            return Encoding.GetEncoding(932).GetString(data);
+        }
+
+        public static Byte[] StringToByteArray(String data)
+        {
+            return Encoding.GetEncoding(932).GetBytes(data);
+        }
+
+    }
+
+    [TestFixture]
+    public class ConvertUtilTest
+    {
+        [Test]
+        public void StringToByteArrayTest()
+        {
+            Console.WriteLine("--------------");
+            String source = "123456789";
+            Byte[] data = ConvertUtil.StringToByteArray(source);
+
+            foreach (Byte datum in data)
+            {
+                Console.Write(datum);
+            }
+
+            Console.WriteLine("--------------");
+        }
+
+        [Test]
+        public void ByteArrayToString()
+        {
+            String source = "123456789";
+            Byte[] data = ConvertUtil.StringToByteArray(source);
+            String data2 = ConvertUtil.ByteArrayToString(data);
+
+            Console.Write("Byte[]");
+            foreach (Byte datum in data)
+            {
+                Console.Write(datum);
+            }
+            Console.WriteLine("String:" + data2);
+            
+
+
+
+        }
+    }
+}
