@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.IO;
 using System.Threading;
-using NUnit.Framework;
 
 namespace Pridedor.Liger.Utils
 {

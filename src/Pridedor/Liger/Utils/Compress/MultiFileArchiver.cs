@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.IO;
 
-using NUnit.Framework;
 
 
 namespace Pridedor.Liger.Utils.Compress

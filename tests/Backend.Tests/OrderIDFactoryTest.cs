@@ -14,7 +14,7 @@ namespace Pridedor.Liger.Utils
 	[TestFixture]
 	public class OrderIDFactoryTest
 	{
-		[Test]
+		[Test, Order(1)]
 		public void OrderIDTest()
 		{
 			OrderIDFactory orderidFactory = OrderIDFactory.GetInstance();
