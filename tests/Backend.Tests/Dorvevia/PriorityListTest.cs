@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using Dorvevia.QTP.Utils;
+using NUnit.Framework;
+
+namespace Backend.Tests.Dorvevia
+{
+    [TestFixture]
+    public class PriorityListTest
+    {
+        [Test]
+        public void ItemsComeOutByPriorityThenInsertionOrder()
+        {
+            var list = new PriorityList<string>();
+            list.Add(2, "c");
+            list.Add(1, "a");
+            list.Add(2, "d");
+            list.Add(0, "z");
+            list.Add(1, "b");
+
+            CollectionAssert.AreEqual(new[] { "z", "a", "b", "c", "d" }, new List<string>(list));
+            CollectionAssert.AreEqual(new[] { "z", "a", "b", "c", "d" }, new List<string>(list));
+
+            list.Clear();
+            CollectionAssert.IsEmpty(new List<string>(list));
+        }
+    }
+}
