@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
-using System.Xml;
 using Dorvevia.QTP.Utils;
 using NUnit.Framework;
 
