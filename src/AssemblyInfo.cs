@@ -2,6 +2,8 @@ using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 
+[assembly: InternalsVisibleTo( "Backend.Tests" )]
+
 /// <summary>
 ///     Help class for the dynamic part of the the <tt>VersionDialog</tt>.
 /// </summary>
@@ -16,7 +18,14 @@ internal class AssemblyInfo {
     /// </summary>
     /// <param name="assembly">the assembly to inspect.</param>
     [MethodImplAttribute( MethodImplOptions.NoInlining )]
-    public AssemblyInfo( Assembly assembly ) { }
+    public AssemblyInfo( Assembly assembly ) {
+        this.assembly = assembly;
+        Copyright = assembly.GetCustomAttribute<AssemblyCopyrightAttribute>()?.Copyright;
+        Trademark = assembly.GetCustomAttribute<AssemblyTrademarkAttribute>()?.Trademark;
+        Version = assembly.GetName().Version;
+        Product = assembly.GetCustomAttribute<AssemblyProductAttribute>()?.Product;
+        Company = assembly.GetCustomAttribute<AssemblyCompanyAttribute>()?.Company;
+    }
 
     /// <summary>
     ///     Returns the copyright string, if there is one.

@@ -15,7 +15,7 @@ namespace FenroVik.Exceptions {
         /// call.
         /// </summary>
         [MethodImplAttribute( MethodImplOptions.NoInlining )]
-        public IzFatalException( String message ) : base( null ) { }
+        public IzFatalException( String message ) : base( message ) { }
     }
 
     /// <summary>
@@ -27,6 +27,6 @@ namespace FenroVik.Exceptions {
         /// from the other.
         /// </summary>
         [MethodImplAttribute( MethodImplOptions.NoInlining )]
-        public IzErrorException( String message ) : base( null ) { }
+        public IzErrorException( String message ) : base( message ) { }
     }
 }

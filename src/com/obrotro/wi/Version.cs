@@ -6,7 +6,7 @@ namespace com.obrotro.wi
     {
         public const string VERSION = "5.4.0.59";
 
-        private static VersionNumber versionNumber;
+        private static VersionNumber versionNumber = new VersionNumber(VERSION);
 
         public static VersionNumber getVersionNumber()
         {

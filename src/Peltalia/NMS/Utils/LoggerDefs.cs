@@ -1,0 +1,12 @@
+namespace Peltalia.NMS.Utils
+{
+	public class LoggerDefs
+	{
+		public enum Severity
+		{
+			Info,
+			Warning,
+			Error
+		}
+	}
+}
