@@ -48,7 +48,7 @@ namespace Pridedor.Liger.Utils
             {
                 foreach (Type t in ass.GetTypes())
                 {
-                    if (packageName.Substring(0, t.Namespace.Length) == t.Namespace)
+                    if (t.Namespace != null && t.Namespace.StartsWith(packageName))
                     {
                         if (HasAttribute(t, attributeType))
                         {
