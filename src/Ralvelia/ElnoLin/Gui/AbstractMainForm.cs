@@ -13,7 +13,9 @@ using System.IO;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Ralvelia.ElnoLin.Gui.Encryption.Utils;
+using ElnoLin.Gui;
+using ElnoLin.Gui.Encryption.Utils;
+using ElnoLin.Utilities;
 using System.Security.AccessControl;
 using System.Security.Principal; 
 
