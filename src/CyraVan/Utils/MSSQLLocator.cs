@@ -33,26 +33,6 @@ namespace CyraVan.Utils
             }
         }
 
-        /// <summary>
-        /// Gives the same sorted array of names as GetInnerMSSqls, but reads them from the
-        /// ServerName column of ADO.NET's SqlDataSourceEnumerator.
-        /// </summary>
-        private static String[] GetInnerMSSqls2()
-        {
-            System.Collections.Specialized.StringCollection col = new System.Collections.Specialized.StringCollection();
-            System.Data.Sql.SqlDataSourceEnumerator instance = System.Data.Sql.SqlDataSourceEnumerator.Instance;
-            System.Data.DataTable dt = instance.GetDataSources();
-            System.Data.DataRow[] foundRows = dt.Select(string.Empty, "ServerName");
-            String[] result = new String[foundRows.Length];
-            int index = 0;
-            foreach (System.Data.DataRow dr in foundRows)
-            {
-                result[index++] = dr["ServerName"].ToString();
-            }
-            return result;
-
-        }
-
         private static String[] GetInnerMSSqls()
         {
             System.Collections.Specialized.StringCollection col = new System.Collections.Specialized.StringCollection();
@@ -72,6 +52,29 @@ namespace CyraVan.Utils
             return result;
         }
 
+    }
+
+    public class MSSQLLocatorDeprecated
+    {
+        /// <summary>
+        /// Gives the same sorted array of names as GetInnerMSSqls, but reads them from the
+        /// ServerName column of ADO.NET's SqlDataSourceEnumerator.
+        /// </summary>
+        public static String[] GetMSSqls()
+        {
+            System.Collections.Specialized.StringCollection col = new System.Collections.Specialized.StringCollection();
+            System.Data.Sql.SqlDataSourceEnumerator instance = System.Data.Sql.SqlDataSourceEnumerator.Instance;
+            System.Data.DataTable dt = instance.GetDataSources();
+            System.Data.DataRow[] foundRows = dt.Select(string.Empty, "ServerName");
+            String[] result = new String[foundRows.Length];
+            int index = 0;
+            foreach (System.Data.DataRow dr in foundRows)
+            {
+                result[index++] = dr["ServerName"].ToString();
+            }
+            return result;
+
+        }
     }
 
 
