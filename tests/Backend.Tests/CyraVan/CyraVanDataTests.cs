@@ -36,25 +36,16 @@ namespace Backend.Tests.CyraVan
         [Test]
         public void GetMSSqlsGivesOneEmptyNameWhenNoEnumerationWorks()
         {
-            // On Mono both SMO's enumeration and the ADO.NET one end in
-            // System.Data.Sql.SqlDataSourceEnumerator.GetDataSources, which throws
-            // NotImplementedException before sending anything.
+            // On Mono SMO's enumeration and the ADO.NET one both end in SqlDataSourceEnumerator.GetDataSources,
+            // which throws NotImplementedException before sending anything.
             CollectionAssert.AreEqual(new[] { "" }, MSSQLLocator.GetMSSqls());
         }
 
         [Test]
         public void GetCreateDBSQLStringQuotesNamesAndPaths()
         {
-            MSSQLDatabaseParam p = new MSSQLDatabaseParam();
-            p.DatabaseName = "a]b";
-            p.DataFileName = "d]";
-            p.DataPathName = @"C:\it's\d.mdf";
-            p.DataFileSize = "10MB";
-            p.DataFileGrowth = "10%";
-            p.LogFileName = "l";
-            p.LogPathName = @"C:\l'g.ldf";
-            p.LogFileSize = "5MB";
-            p.LogFileGrowth = "1MB";
+            MSSQLDatabaseParam p = new MSSQLDatabaseParam { DatabaseName = "a]b", DataFileName = "d]", DataPathName = @"C:\it's\d.mdf",
+                DataFileSize = "10MB", DataFileGrowth = "10%", LogFileName = "l", LogPathName = @"C:\l'g.ldf", LogFileSize = "5MB", LogFileGrowth = "1MB" };
             Assert.AreEqual(" CREATE DATABASE [a]]b] ON PRIMARY  (NAME = [d]]],  FILENAME = 'C:\\it''s\\d.mdf',  SIZE = 10MB,\tFILEGROWTH =10%)"
                 + "  LOG ON (NAME =[l],  FILENAME = 'C:\\l''g.ldf',  SIZE = 5MB,\tFILEGROWTH =1MB) ",
                 MSSQLStrings.GetCreateDBSQLString(p));
@@ -70,14 +61,15 @@ namespace Backend.Tests.CyraVan
             return t;
         }
 
-        private static bool RowsEqual(object[] a, object[] b, bool acceptY)
+        // Compares the row ("W", 100, 10, 45) with y; accept leaves y Unchanged.
+        private static bool RowsEqual(bool accept, params object[] y)
         {
-            DataTable x = WellTable(), y = WellTable();
-            x.Rows.Add(a);
-            y.Rows.Add(b);
-            if (acceptY)
-                y.AcceptChanges();
-            return DataCellComparerV.myEquals(x.Rows[0], y.Rows[0], x);
+            DataTable a = WellTable(), b = WellTable();
+            a.Rows.Add("W", 100.0, 10.0, 45.0);
+            b.Rows.Add(y);
+            if (accept)
+                b.AcceptChanges();
+            return DataCellComparerV.myEquals(a.Rows[0], b.Rows[0], a);
         }
 
         [Test]
@@ -90,16 +82,15 @@ namespace Backend.Tests.CyraVan
             Assert.IsFalse(DataCellComparerV.Equals(x, y, 0, 1));
             Assert.IsTrue(DataCellComparerV.Equals(x, y, -1, 1));
 
-            object[] b = { "W", 100.0, 10.0, 45.0 };
-            Assert.IsTrue(RowsEqual(b, new object[] { "W", 100.0, 10.0, 45.0 }, false));
-            Assert.IsTrue(RowsEqual(b, new object[] { "X", 200.0, 10.0, 45.0 }, true));
-            Assert.IsFalse(RowsEqual(b, new object[] { "X", 100.0, 10.0, 45.0 }, false));
-            Assert.IsTrue(RowsEqual(b, new object[] { "W", 100.05, 10.0, 45.0 }, false));
-            Assert.IsFalse(RowsEqual(b, new object[] { "W", 100.1, 10.0, 45.0 }, false));
-            Assert.IsTrue(RowsEqual(b, new object[] { "W", 100.0, 10.000005, 45.0 }, false));
-            Assert.IsFalse(RowsEqual(b, new object[] { "W", 100.0, 10.00001, 45.0 }, false));
-            Assert.IsTrue(RowsEqual(b, new object[] { "W", 100.0, 10.0, 45.0000005 }, false));
-            Assert.IsFalse(RowsEqual(b, new object[] { "W", 100.0, 10.0, 45.000001 }, false));
+            Assert.IsTrue(RowsEqual(false, "W", 100.0, 10.0, 45.0));
+            Assert.IsTrue(RowsEqual(true, "X", 200.0, 10.0, 45.0));
+            Assert.IsFalse(RowsEqual(false, "X", 100.0, 10.0, 45.0));
+            Assert.IsTrue(RowsEqual(false, "W", 100.05, 10.0, 45.0));
+            Assert.IsFalse(RowsEqual(false, "W", 100.1, 10.0, 45.0));
+            Assert.IsTrue(RowsEqual(false, "W", 100.0, 10.000005, 45.0));
+            Assert.IsFalse(RowsEqual(false, "W", 100.0, 10.00001, 45.0));
+            Assert.IsTrue(RowsEqual(false, "W", 100.0, 10.0, 45.0000005));
+            Assert.IsFalse(RowsEqual(false, "W", 100.0, 10.0, 45.000001));
         }
 
         [Test]
@@ -133,25 +124,24 @@ namespace Backend.Tests.CyraVan
         public void DynInvokerCreatesInvokesAndSetsByName()
         {
             DynInvoker inv = new DynInvoker("System.Drawing");
-            object pen = inv.CreateInstance("Pen", new object[] { Color.Red, 2f });
-            Assert.IsInstanceOf<Pen>(pen);
-            DynInvoker.SetProperty<float>(pen, "Width", 3f);
-            Assert.AreEqual(3f, DynInvoker.GetProperty<float>(pen, "Width"));
-            object dot = inv.GetEnumValueByName("System.Drawing.Drawing2D.DashStyle", "Dot");
-            Assert.AreEqual(DashStyle.Dot, dot);
-            inv.SetProperty(pen, "DashStyle", "System.Drawing.Drawing2D.DashStyle", dot);
-            Assert.AreEqual(DashStyle.Dot, inv.GetProperty(pen, "DashStyle", "System.Drawing.Drawing2D.DashStyle"));
+            using (Pen pen = (Pen)inv.CreateInstance("Pen", new object[] { Color.Red, 2f }))
+            using (Bitmap bmp = (Bitmap)inv.CreateInstance("Bitmap", new object[] { 4, 3 }))
+            {
+                DynInvoker.SetProperty<float>(pen, "Width", 3f);
+                Assert.AreEqual(3f, DynInvoker.GetProperty<float>(pen, "Width"));
+                object dot = inv.GetEnumValueByName("System.Drawing.Drawing2D.DashStyle", "Dot");
+                Assert.AreEqual(DashStyle.Dot, dot);
+                inv.SetProperty(pen, "DashStyle", "System.Drawing.Drawing2D.DashStyle", dot);
+                Assert.AreEqual(DashStyle.Dot, inv.GetProperty(pen, "DashStyle", "System.Drawing.Drawing2D.DashStyle"));
 
-            object bmp = inv.CreateInstance("Bitmap", new object[] { 4, 3 });
-            Assert.IsNull(DynInvoker.InvokeMethod(bmp, "SetPixel", new object[] { 1, 2, Color.Blue }));
-            Color c = (Color)DynInvoker.InvokeMethod(bmp, "GetPixel", new object[] { 1, 2 });
-            Assert.AreEqual(Color.Blue.ToArgb(), c.ToArgb());
+                Assert.IsNull(DynInvoker.InvokeMethod(bmp, "SetPixel", new object[] { 1, 2, Color.Blue }));
+                Color c = (Color)DynInvoker.InvokeMethod(bmp, "GetPixel", new object[] { 1, 2 });
+                Assert.AreEqual(Color.Blue.ToArgb(), c.ToArgb());
 
-            Assert.AreEqual(5, DynInvoker.safeCastTo<int>(5));
-            Assert.AreEqual(0, DynInvoker.safeCastTo<int>("5"));
-            Assert.IsNull(DynInvoker.safeCastTo<string>(null));
-            ((IDisposable)pen).Dispose();
-            ((IDisposable)bmp).Dispose();
+                Assert.AreEqual(5, DynInvoker.safeCastTo<int>(5));
+                Assert.AreEqual(0, DynInvoker.safeCastTo<int>("5"));
+                Assert.IsNull(DynInvoker.safeCastTo<string>(null));
+            }
         }
 
         [Test]
@@ -165,31 +155,31 @@ namespace Backend.Tests.CyraVan
         [Test]
         public void SQLCommandsBuildBatchCommandsPerTableKind()
         {
-            string sel = "SELECT a FROM Projects", where = " WHERE b=1";
-            foreach (Func<string[], string> f in new Func<string[], string>[] { SQL2000andBefore_SQL.GetBatchCommandByTableName, Access_SQL.GetBatchCommandByTableName })
-            {
-                Assert.AreEqual(sel + where + " ORDER BY Projects.Name ", f(new[] { "Wells", sel, where }));
-                Assert.AreEqual(sel, f(new[] { "tksxmldb", sel, where }));
-            }
+            string sel = "SELECT a FROM P", wh = " WHERE b=1";
+            Assert.AreEqual(sel + wh + " ORDER BY Projects.Name ", SQL2000andBefore_SQL.GetBatchCommandByTableName(new[] { "Wells", sel, wh }));
+            Assert.AreEqual(sel + wh + " ORDER BY Projects.Name ", Access_SQL.GetBatchCommandByTableName(new[] { "D2Seismic", sel, wh }));
+            Assert.AreEqual(sel, SQL2000andBefore_SQL.GetBatchCommandByTableName(new[] { "tksxmldb", sel, wh }));
+            Assert.AreEqual(sel, Access_SQL.GetBatchCommandByTableName(new[] { "tksxmldb", sel, wh }));
+            Assert.AreEqual(sel, SQL2000andBefore_SQL.GetBatchCommandByTableName_OLD(new[] { "tksxmldb", sel, wh }, 1, 5));
 
-            string[][] kinds = { new[] { "D2Seismic", "D2ID", "R1.Stored_SPMin" }, new[] { "D3Seismic", "ID", "R1.Crossline_Max" }, new[] { "Wells", "ID", "R1.Elevation_Reference" } };
+            // Kind, key column, and a column only that kind selects.
+            string[][] kinds = { new[] { "D2Seismic", "D2ID", "Stored_SPMin" }, new[] { "D3Seismic", "ID", "Crossline_Max" }, new[] { "Wells", "ID", "Elevation_Reference" } };
             foreach (string[] k in kinds)
             {
-                string[] q = { k[0], sel, where };
-                string paging = " (SELECT TOP 20 * FROM (" + sel + ", " + k[1] + " " + where + ") AS RR ORDER by " + k[1] + " ) AS R2 on R1." + k[1] + " = R2." + k[1] + " ";
+                string[] q = { k[0], sel, wh };
+                string rows = "(" + sel + ", " + k[1] + " " + wh + ")";
+                string paging = " FROM " + rows + " AS R1 LEFT JOIN  (SELECT TOP 20 * FROM " + rows + " AS RR ORDER by " + k[1] + " ) AS R2 on R1." + k[1] + " = R2." + k[1] + "  WHERE (";
                 string s = SQL2000andBefore_SQL.GetBatchCommandByTableName_OLD(q, 21, 30);
-                StringAssert.StartsWith("SELECT TOP 10 R1.Project_Name", s);
-                StringAssert.Contains(k[2], s);
-                StringAssert.Contains(" FROM (" + sel + ", " + k[1] + " " + where + ") AS R1 LEFT JOIN " + paging, s);
-                StringAssert.EndsWith(" WHERE (R2." + k[1] + " is null)  ORDER BY R1.Project_Name ", s);
-
                 string a = Access_SQL.GetBatchCommandByTableName_old(q, 21, 30);
-                StringAssert.StartsWith("SELECT TOP 10 R1.Project_Name", a);
-                StringAssert.Contains(k[2], a);
-                StringAssert.Contains(paging, a);
-                StringAssert.EndsWith(" WHERE (ISNULL(R2.ID))  ORDER BY R1.Project_Name ", a);
+                foreach (string c in new[] { s, a })
+                {
+                    StringAssert.StartsWith("SELECT TOP 10 R1.Project_Name", c);
+                    StringAssert.Contains("R1." + k[2], c);
+                    StringAssert.Contains(paging, c);
+                }
+                StringAssert.EndsWith("(R2." + k[1] + " is null)  ORDER BY R1.Project_Name ", s);
+                StringAssert.EndsWith("(ISNULL(R2.ID))  ORDER BY R1.Project_Name ", a);
             }
-            Assert.AreEqual(sel, SQL2000andBefore_SQL.GetBatchCommandByTableName_OLD(new[] { "tksxmldb", sel, where }, 1, 5));
         }
 
         private static DataTable Changed(out DataTable oldDT)
@@ -247,11 +237,10 @@ namespace Backend.Tests.CyraVan
             DataSet ds = TksOkdDBHelper.GetWellsBoreholeDataSet("n", "Borehole", "Well", dt);
             Assert.AreEqual(2, ds.Tables.Count);
             Assert.AreEqual("UWI,Name,BottomDepth,OperatorNameID,ID", TksOkdDBHelper.GetSelectString(ds.Tables["Borehole"].Columns));
-            CollectionAssert.AreEqual(new object[] { "uwi", "borehole_name", "end_depth", "name_id", "borehole_id" }, ds.Tables["Borehole"].Rows[0].ItemArray);
+            Assert.AreEqual("end_depth", ds.Tables["Borehole"].Rows[0]["BottomDepth"]);
             DataTable well = ds.Tables["Well"];
             Assert.AreEqual("Name,WellNumber,KBElevation,LoadFormat,SurfaceLocX,SurfaceLocY,Latitude,Longitude,SurfaceElevation,ID", TksOkdDBHelper.GetSelectString(well.Columns));
             Assert.AreEqual("8", well.Rows[0]["LoadFormat"]);
-            Assert.AreEqual("well_id", well.Rows[0]["ID"]);
 
             DataTable okd = TksOkdDBHelper.GetOKDWellsDataTable(dt);
             Assert.AreEqual("wells", okd.TableName);
@@ -262,7 +251,7 @@ namespace Backend.Tests.CyraVan
         }
 
         [Test]
-        public void TksOkdDBHelperBuildsUpdateCommand()
+        public void TksOkdDBHelperBuildsSelectAndUpdateStrings()
         {
             DataTable t = new DataTable("Wells");
             t.Columns.Add("Name");

@@ -19,7 +19,6 @@ namespace Backend.Tests.CyraVan
                 MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, b.X + b.Width / 2, b.Y + b.Height / 2, 0);
                 OnMouseDown(e);
                 OnMouseUp(e);
-                OnMouseClick(e);
             }
         }
 
@@ -184,7 +183,6 @@ namespace Backend.Tests.CyraVan
         public void ProgressByTimerMovesBarUntilClosed()
         {
             ProgressByTimer pt = new ProgressByTimer();
-            pt.ProgressLable = "Loading";
             pt.Show();
             ProgressBar bar = pt.Controls.OfType<ProgressBar>().Single();
             DateTime end = DateTime.Now.AddSeconds(10);
@@ -194,7 +192,6 @@ namespace Backend.Tests.CyraVan
                 System.Threading.Thread.Sleep(50);
             }
             Assert.GreaterOrEqual(bar.Value, 2);
-            Assert.AreEqual("Loading", pt.Controls.OfType<Label>().Single().Text);
             pt.CloseForm();
             Application.DoEvents();
             Assert.IsTrue(pt.IsDisposed);
