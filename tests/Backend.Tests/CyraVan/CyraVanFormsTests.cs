@@ -7,7 +7,7 @@ using NUnit.Framework;
 
 namespace Backend.Tests.CyraVan
 {
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    [TestFixture]
     public class CyraVanFormsTests
     {
         // A TreeView whose own mouse handling a test can drive.
