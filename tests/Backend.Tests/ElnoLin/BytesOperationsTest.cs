@@ -18,9 +18,9 @@ namespace Backend.Tests.ElnoLin
 		public void CopyFillsALongEnoughDestinationAndGrowsAShortOne()
 		{
 			byte[] dest = { 20, 21, 22, 23, 24, 25, 26 };
-			byte[] same = BytesOperations.CopyBytesArray(source, 0, 3, dest, 2);
+			byte[] same = BytesOperations.CopyBytesArray(source, 4, 3, dest, 2);
 			Assert.AreSame(dest, same);
-			CollectionAssert.AreEqual(new byte[] { 20, 21, 0, 1, 2, 25, 26 }, same);
+			CollectionAssert.AreEqual(new byte[] { 20, 21, 4, 5, 6, 25, 26 }, same);
 
 			byte[] shortDest = { 30, 31, 32, 33 };
 			byte[] grown = BytesOperations.CopyBytesArray(source, 0, 5, shortDest, 2);

@@ -53,7 +53,7 @@ namespace ElnoLin.Gui.Encryption.Utils
 		/// </summary>
 		/// <param name="sourceByteArray">The source of the bytes</param>
 		/// <param name="startSource">The start index in source from where the destination array will be filled.</param>
-		/// <param name="count">The end position in source from where the destination array will be filled.</param>
+		/// <param name="count">The number of bytes to copy from source.</param>
 		/// <param name="destByteArray">The destination byte array.</param>
 		/// <param name="startDest">The start possition of the destination byte array.</param>
 		/// <returns>the byte array in which will be placed characters from source</returns>
@@ -71,7 +71,7 @@ namespace ElnoLin.Gui.Encryption.Utils
 			}
 
 			byte[] ret = BytesArraySubstring(sourceByteArray, startSource, count);
-			int i = 0;
+			int i = startSource;
 			foreach (byte b in ret)
 			{
 				if (i >= startSource && i < startSource + count)
