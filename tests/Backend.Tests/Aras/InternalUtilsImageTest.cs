@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using Aras.Client.Controls;
 using Aras.IOM;
@@ -61,8 +60,7 @@ namespace Backend.Tests.Aras
 			try
 			{
 				File.WriteAllBytes(Path.Combine(folder, "green.png"), Png(Color.Lime, 4, 3));
-				MethodInfo getImageR = typeof(InternalUtils).GetMethod("GetImageR", BindingFlags.Static | BindingFlags.NonPublic);
-				AssertImage(Color.Lime, 4, 3, (Image)getImageR.Invoke(null, new object[] { " ArasImagesTest/green.png " }));
+				AssertImage(Color.Lime, 4, 3, InternalUtils.GetImageR(" ArasImagesTest/green.png "));
 			}
 			finally
 			{

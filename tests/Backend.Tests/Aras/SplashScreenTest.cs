@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Aras.Client.Controls;
@@ -19,9 +18,7 @@ namespace Backend.Tests.Aras
 			using (SplashScreen splash = new SplashScreen())
 			{
 				int ticks = 0;
-				OnTimeIntervalHandler onTick = () => Interlocked.Increment(ref ticks);
-				typeof(SplashScreen).GetEvent("OnTimeInterval", BindingFlags.Instance | BindingFlags.NonPublic)
-					.GetAddMethod(true).Invoke(splash, new object[] { onTick });
+				splash.OnTimeInterval += () => Interlocked.Increment(ref ticks);
 				splash.IntervalLength = 50;
 				splash.SetBounds(40, 30, 400, 200);
 				Thread ui = new Thread(splash.ShowSplashScreen);
