@@ -133,6 +133,9 @@ namespace Aras.Client.Controls {
 		}
 
 		internal void DoOnTimeInterval(object state) {
+		    if (this.Dialog == null)
+		        return;//dialog was closed too early
+
 		    if (this.Dialog.InvokeRequired) {
 		        this.Dialog.Invoke(new DoOnTimeIntervalHandler(DoOnTimeInterval), new object[] {null});
 		        return;
