@@ -225,6 +225,8 @@ namespace CyraVan.Utils
             // navigation restarts from an empty history.
             HistoryList.Clear();
             ForwardList.Clear();
+            BackButton.DropDownItems.Clear();
+            ForwardButton.DropDownItems.Clear();
             BackButton.Enabled = false;
             ForwardButton.Enabled = false;
         }

@@ -94,9 +94,12 @@ namespace Backend.Tests.CyraVan
                 Assert.IsFalse(up.Enabled);
                 Assert.AreEqual("n11", back.DropDownItems[0].Text);
 
+                back.PerformButtonClick();
                 history.ClearHistory();
                 Assert.IsFalse(back.Enabled);
                 Assert.IsFalse(fwd.Enabled);
+                Assert.AreEqual(0, back.DropDownItems.Count);
+                Assert.AreEqual(0, fwd.DropDownItems.Count);
             });
         }
 
