@@ -167,7 +167,8 @@ namespace CyraVan.Utils
                                           "", "", false);
 
             DataTable tableResult = rDS.Tables[wellsTable];
-            // The result is renamed "wells" and stays in rDS alongside DT.
+            // Detaching DT lets the result be renamed "wells" and DT be added to another DataSet later.
+            rDS.Tables.Remove(DT);
             tableResult.TableName = "wells";
 
             return tableResult;

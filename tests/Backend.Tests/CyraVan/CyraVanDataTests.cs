@@ -222,7 +222,7 @@ namespace Backend.Tests.CyraVan
         [Test]
         public void TksOkdDBHelperRenamesWellColumns()
         {
-            DataTable dt = new DataTable("Wells");
+            DataTable dt = new DataTable("wells");
             string[] cols = { "UWI", "Borehole_Name", "End_Depth", "Name_ID", "Borehole_ID", "Well_Name", "Well_Number", "Elevation",
                 "Elevation_Reference", "Surface_Location_X", "Surface_Location_Y", "Latitude", "Longitude", "Surface_Elevation", "Well_ID",
                 "Operator", "Borehole_Number", "ID" };
