@@ -634,6 +634,7 @@ namespace ElnoLin.Gui
 					labelPrecent.Text = "0.00%";
 					labelBytes.Text = String.Empty;
 				}
+				lastSourceFile = sourceFile;
 				// BrowseCalled fires last, after sourceFile, outputFile and the text boxes are
 				// set, so its handlers see the new names.
 				if (this.BrowseCalled != null)

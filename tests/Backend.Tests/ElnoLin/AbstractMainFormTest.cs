@@ -89,28 +89,37 @@ namespace Backend.Tests.ElnoLin
 				using (ToolForm form = Open(new ToolForm()))
 				{
 					Find(form, "buttonExecute").Enabled = false;
-					form.Dialog.FileName = file;
-					// Answers the open-file dialog with OK once it is up.
-					System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-					timer.Interval = 200;
-					timer.Tick += delegate
+					Action browse = delegate
 					{
-						foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-							if (open != form && open.AcceptButton != null)
-							{
-								timer.Stop();
-								open.AcceptButton.PerformClick();
-							}
+						form.Dialog.FileName = file;
+						// Answers the open-file dialog with OK once it is up.
+						System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+						timer.Interval = 200;
+						timer.Tick += delegate
+						{
+							foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+								if (open != form && open.AcceptButton != null)
+								{
+									timer.Stop();
+									open.AcceptButton.PerformClick();
+								}
+						};
+						timer.Start();
+						((Button)Find(form, "buttonBrowse")).PerformClick();
+						timer.Dispose();
 					};
-					timer.Start();
-					((Button)Find(form, "buttonBrowse")).PerformClick();
-					timer.Dispose();
+					browse();
 
 					string output = Path.Combine(dir, "report.txt.dec");
 					Assert.AreEqual(file, Find(form, "textBoxSourceFileName").Text);
 					Assert.AreEqual(output, Find(form, "textBoxDestFileName").Text);
 					Assert.IsTrue(Find(form, "buttonExecute").Enabled);
 					CollectionAssert.AreEqual(new[] { "browse " + file + " | " + file + " | " + output }, form.Calls);
+
+					// The same file chosen again keeps the progress shown.
+					form.Progress(0, 100, 40, "Decrypting");
+					browse();
+					Assert.AreEqual(40, ((ProgressBar)Find(form, "progressBarState")).Value);
 				}
 			}
 			finally

@@ -480,6 +480,7 @@ exception.StackTrace: " + exception.StackTrace;
 					labelPrecent.Text = "0.00%";
 					labelBytes.Text = string.Empty;
 				}
+				lastSourceFile = sourceFile;
 
 				// Raised last, so handlers see the new sourceFile, outputFile and text box values.
 				if (this.BrowseCalled != null)
