@@ -45,7 +45,7 @@ namespace Pridedor.Liger.Utils
                 try
                 {
                     rwLock.AcquireWriterLock(-1);
-                    config.Add(key, value);
+                    config[key] = value;
                 }
                 finally
                 {
