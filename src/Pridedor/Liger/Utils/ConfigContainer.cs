@@ -157,7 +157,7 @@ namespace Pridedor.Liger.Utils
                     {
                         //keyが存在した場合、例外が発生するのでremoveしてから追加する。
                         config.Remove(property.Name);
-                        config.Add(property.Name, (string)property.DefaultValue);
+                        config.Add(property.Name, (string)settings[property.Name]);
                     };
                 }
                 else
@@ -166,7 +166,7 @@ namespace Pridedor.Liger.Utils
                     {
                         if (!config.ContainsKey(property.Name))
                         {
-                            config.Add(property.Name, (string)property.DefaultValue);
+                            config.Add(property.Name, (string)settings[property.Name]);
                         }
                     };
                 }
@@ -259,7 +259,7 @@ namespace Pridedor.Liger.Utils
                 SerializableDictionary<string, string> sd = new SerializableDictionary<string, string>();
 
                 XmlSerializer serializer = new XmlSerializer(sd.GetType());
-                using (FileStream stream = File.Open(fileName, FileMode.Open))
+                using (FileStream stream = File.Open(fileName, FileMode.Open, FileAccess.Read))
                 {
                     sd = serializer.Deserialize(stream) as SerializableDictionary<string, string>;
                 }
