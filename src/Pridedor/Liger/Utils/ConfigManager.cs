@@ -110,7 +110,7 @@ namespace Pridedor.Liger.Utils
             {
                 rwLock.AcquireWriterLock(-1);
 
-                using (FileStream stream = File.Open(fileName, FileMode.Open))
+                using (FileStream stream = File.Open(fileName, FileMode.Open, FileAccess.Read))
                 {
                     SerializableDictionary<string, SerializableDictionary<string, string>> list = new SerializableDictionary<string, SerializableDictionary<string, string>>();
 
