@@ -60,6 +60,26 @@ namespace Backend.Tests.Liger
         }
 
         [Test]
+        public void FileOpenElsewhereIsArchivedOrFailsTheArchive()
+        {
+            string source = Path.Combine(root, "src");
+            Directory.CreateDirectory(source);
+            string file = Path.Combine(source, "open.txt");
+            File.WriteAllText(file, "open");
+            DirectoryArchiver archiver = new DirectoryArchiver();
+
+            // A reader elsewhere does not keep the file out of the archive.
+            string output = Path.Combine(root, "out\\");
+            using (File.OpenRead(file))
+                archiver.DirectoryDecompress(output, archiver.DirectoryCompress(source));
+            Assert.AreEqual("open", File.ReadAllText(Path.Combine(output, "open.txt")));
+
+            // A file that cannot be read fails the archive instead of being left out of it.
+            using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
+                Assert.Throws<IOException>(() => archiver.DirectoryCompress(source));
+        }
+
+        [Test]
         public void EntryOutsideOutputFolderIsRefused()
         {
             // An archive in MultiFileArchiver's layout holding one entry that climbs out of the output folder.

@@ -36,7 +36,7 @@ namespace Pridedor.Liger.Utils.Compress
                 this.compressDirectoryName = directoryName;
                 this.fileName = fileName;
                 this.subFullName = fileName.Substring(directoryName.Length);
-                using (FileStream stream = new FileStream(fileName, FileMode.Open))
+                using (FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     this.data = new byte[stream.Length];
                     stream.Read(data, 0, data.Length);
@@ -115,6 +115,7 @@ namespace Pridedor.Liger.Utils.Compress
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
 
             }
