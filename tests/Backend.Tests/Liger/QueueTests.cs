@@ -50,9 +50,9 @@ namespace Backend.Tests.Liger
             CollectionAssert.AreEqual(new object[] { "one" }, a.Got);
             CollectionAssert.AreEqual(new object[] { "one", "two" }, b.Got);
 
-            Assert.Throws<KeyNotFoundException>(() => service.Publish("never-" + subject, typeof(string), "x"));
+            // A pair that nobody registered delivers to nobody.
+            Assert.DoesNotThrow(() => service.Publish("never-" + subject, typeof(string), "x"));
 
-            // The failed Publish must have let go of its lock, or these would block.
             service.Unregist(subject, typeof(string), b.Take);
             service.Unregist(subject, typeof(int), other.Take);
         }

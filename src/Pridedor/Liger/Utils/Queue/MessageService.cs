@@ -164,9 +164,13 @@ namespace Pridedor.Liger.Utils.Queue
 			try
 			{
 				KeyValuePair<string, Type> key = new KeyValuePair<string, Type>(subject, type);
-				// The pair must have been registered at least once, because the dictionary indexer
-				// throws KeyNotFoundException for an unknown key.
-				foreach(ThreadQueue<object> queue in subscrivers[key])
+				// A pair that was never registered has no queues, so the data goes to nobody.
+				List<ThreadQueue<Object>> queues;
+				if (!subscrivers.TryGetValue(key, out queues))
+				{
+					return;
+				}
+				foreach(ThreadQueue<object> queue in queues)
 				{
 					// Only enqueues, under the reader lock; the data is not checked against the
 					// type in the key.
