@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using NUnit.Framework;
@@ -87,6 +88,29 @@ namespace Backend.Tests.Liger
             CollectionAssert.AreEqual(new[] { "k1", "k2", "k3" }, Keys(list.GetRange("k1", "k3")));
             CollectionAssert.AreEqual(new[] { "k0", "k1", "k2" }, Keys(list.GetRange("none", "k2")));
             CollectionAssert.AreEqual(new[] { "k4", "k5" }, Keys(list.GetRange("k4", "none")));
+
+            // While an Add holds the writer lock, GetRange on another thread waits for it (and times out here).
+            HeldRangeList held = new HeldRangeList();
+            held.WaitTimeSpan = 50;
+            held.Hold();
+            try
+            {
+                Exception thrown = null;
+                Thread reader = new Thread(() => { try { held.GetRange("k0"); } catch (Exception e) { thrown = e; } });
+                reader.Start();
+                reader.Join();
+                Assert.IsInstanceOf<ApplicationException>(thrown);
+            }
+            finally
+            {
+                held.Release();
+            }
+        }
+
+        class HeldRangeList : RangeList<string, int>
+        {
+            public void Hold() { lockObject.AcquireWriterLock(-1); }
+            public void Release() { lockObject.ReleaseWriterLock(); }
         }
 
         [Test]

@@ -1,8 +1,9 @@
 /*
  * Keeps key-value pairs in insertion order together with a parallel list of their keys, so a key's
  * position in keyList is the index of its pair in dataList. Add keeps both lists in step under the
- * writer lock. The GetRange methods find keys by position and return the pairs between them, both
- * ends included, as a new list. Duplicate keys are allowed, and lookups use the first match.
+ * writer lock, and the GetRange methods read them under the reader lock. They find keys by
+ * position and return the pairs between them, both ends included, as a new list. Duplicate keys
+ * are allowed, and lookups use the first match.
  */
 using System;
 using System.Collections.Generic;
@@ -103,38 +104,54 @@ namespace Pridedor.Liger.Utils
         {
             // Example: with keys 0 to 49, endKey 10 gives index 10 and eleven pairs; endKey 100 is
             // missing, so all fifty come back.
-            int endIndex = keyList.IndexOf(endKey);
-            if (endIndex == -1)
+            lockObject.AcquireReaderLock(waitTimeSpan);
+            try
             {
-                return dataList.GetRange(0, dataList.Count);
+                int endIndex = keyList.IndexOf(endKey);
+                if (endIndex == -1)
+                {
+                    return dataList.GetRange(0, dataList.Count);
+                }
+                else
+                {
+                    return dataList.GetRange(0, endIndex + 1);
+                }
             }
-            else
+            finally
             {
-                return dataList.GetRange(0, endIndex + 1);
+                lockObject.ReleaseReaderLock();
             }
         }
 
         public List<KeyValuePair<K, V>> GetRange(K startKey, K endKey)
         {
-            int startIndex = 0;
-            int endIndex = 0;
-            startIndex = keyList.IndexOf(startKey);
-            if (startIndex == -1)
+            lockObject.AcquireReaderLock(waitTimeSpan);
+            try
             {
-                // An unknown start key means reading from the first entry up to endKey.
-                return this.GetRange(endKey);
+                int startIndex = 0;
+                int endIndex = 0;
+                startIndex = keyList.IndexOf(startKey);
+                if (startIndex == -1)
+                {
+                    // An unknown start key means reading from the first entry up to endKey.
+                    return this.GetRange(endKey);
+                }
+                // Searching from startIndex means an end key that occurs only before the start counts
+                // as missing, and the range then runs to the end of the list.
+                endIndex = keyList.IndexOf(endKey, startIndex);
+                if (endIndex != -1)
+                {
+                    // The count includes both ends: start 500000 and end 500100 give 101 pairs.
+                    return dataList.GetRange(startIndex, endIndex - startIndex + 1);
+                }
+                else
+                {
+                    return dataList.GetRange(startIndex, dataList.Count - startIndex);
+                }
             }
-            // Searching from startIndex means an end key that occurs only before the start counts
-            // as missing, and the range then runs to the end of the list.
-            endIndex = keyList.IndexOf(endKey, startIndex);
-            if (endIndex != -1)
+            finally
             {
-                // The count includes both ends: start 500000 and end 500100 give 101 pairs.
-                return dataList.GetRange(startIndex, endIndex - startIndex + 1);
-            }
-            else
-            {
-                return dataList.GetRange(startIndex, dataList.Count - startIndex);
+                lockObject.ReleaseReaderLock();
             }
         }
     }
