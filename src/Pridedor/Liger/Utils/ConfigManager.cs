@@ -26,25 +26,26 @@ namespace Pridedor.Liger.Utils
             get
             {
                 ConfigModule module;
-                if (config.ContainsKey(key))
+                rwLock.AcquireReaderLock(500);
+                try
                 {
-                    try
-                    {
-                        rwLock.AcquireReaderLock(500);
-                        module = config[key];
-                    }
-                    finally
-                    {
-                        rwLock.ReleaseReaderLock();
-                    }
+                    config.TryGetValue(key, out module);
                 }
-                else
+                finally
                 {
+                    rwLock.ReleaseReaderLock();
+                }
+                if (module == null)
+                {
+                    rwLock.AcquireWriterLock(500);
                     try
                     {
-                        rwLock.AcquireWriterLock(500);
-                        config[key] = new ConfigModule();
-                        module = config[key];
+                        // Another thread may have added the module since the look-up above.
+                        if (!config.TryGetValue(key, out module))
+                        {
+                            config[key] = new ConfigModule();
+                            module = config[key];
+                        }
                     }
                     finally
                     {
@@ -60,9 +61,9 @@ namespace Pridedor.Liger.Utils
         /// </summary>
         public void Clear()
         {
+            rwLock.AcquireWriterLock(500);
             try
             {
-                rwLock.AcquireWriterLock(500);
                 config = new Dictionary<string, ConfigModule>();
             }
             finally
