@@ -24,7 +24,7 @@ namespace Pridedor.Liger.Utils
                     {
                         if (recurrence)
                         {
-                            if (t.Namespace.StartsWith(packageName) && HasAttribute(t, attributeType))
+                            if ((t.Namespace == packageName || t.Namespace.StartsWith(packageName + ".")) && HasAttribute(t, attributeType))
                             {
                                 list.Add(t);
                             }
@@ -48,7 +48,7 @@ namespace Pridedor.Liger.Utils
             {
                 foreach (Type t in ass.GetTypes())
                 {
-                    if (t.Namespace != null && t.Namespace.StartsWith(packageName))
+                    if (t.Namespace != null && (t.Namespace == packageName || t.Namespace.StartsWith(packageName + ".")))
                     {
                         if (HasAttribute(t, attributeType))
                         {

@@ -239,9 +239,17 @@ namespace Pridedor.Liger.Utils
         {
             StringBuilder buff = new StringBuilder();
             buff.Append(base.ToString());
-            foreach (string configKey in config.Keys)
+            rwLock.AcquireReaderLock(-1);
+            try
             {
-                buff.AppendFormat("[{0}]{1}", configKey, config[configKey]);
+                foreach (string configKey in config.Keys)
+                {
+                    buff.AppendFormat("[{0}]{1}", configKey, config[configKey]);
+                }
+            }
+            finally
+            {
+                rwLock.ReleaseReaderLock();
             }
 
             return buff.ToString();

@@ -197,7 +197,18 @@ namespace Pridedor.Liger.Utils
 		public int Sequence
 		{
 			// Sets the next number directly, leaving the block start and count as they are.
-			set { sequence = value; }
+			set
+			{
+				try
+				{
+					orderidfactorylock.AcquireWriterLock(-1);
+					sequence = value;
+				}
+				finally
+				{
+					orderidfactorylock.ReleaseWriterLock();
+				}
+			}
 			get { return sequence; }
 		}
 
