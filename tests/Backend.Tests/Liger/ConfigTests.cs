@@ -26,6 +26,7 @@ namespace Backend.Tests.Liger
             string file = Path.Combine(Path.GetTempPath(), "liger-bad-" + Guid.NewGuid().ToString("N") + ".xml");
             try
             {
+                config["LigerTestA"] = "0";
                 config["LigerTestA"] = "1";
                 Assert.AreEqual("1", config["LigerTestA"]);
                 Assert.IsNull(config["LigerTestNone"]);
@@ -39,10 +40,17 @@ namespace Backend.Tests.Liger
                 config.AddConfig(more, true);
                 Assert.AreEqual("2", config["LigerTestA"]);
 
-                // Only string settings are taken, with their default values.
-                config.LoadFromProperties(new TestSettings(), true);
-                Assert.AreEqual("from-settings", config["LigerTestServer"]);
+                // Only string settings are taken, with their current values.
+                TestSettings settings = new TestSettings();
+                settings["LigerTestServer"] = "from-instance";
+                config.LoadFromProperties(settings, true);
+                Assert.AreEqual("from-instance", config["LigerTestServer"]);
                 Assert.IsFalse(config.ContainsKey("LigerTestCount"));
+
+                // Another reader holding the file open does not stop a load.
+                using (File.OpenRead("LigerD.setting.xml"))
+                    config.LoadFromFile("LigerD.setting.xml");
+                Assert.AreEqual("localhost", config["Server"]);
 
                 File.WriteAllText(file, "not a dictionary");
                 Assert.Throws<ArgumentException>(() => config.LoadFromFile(file));
@@ -80,8 +88,12 @@ namespace Backend.Tests.Liger
 
                 manager["LigerTest1"]["host"] = "changed";
                 manager["LigerTest2"].Remove("user");
-                manager.LoadFromFile(file);
+                using (File.OpenRead(file))
+                    manager.LoadFromFile(file);
+                using (File.OpenRead("LigerD.setting.xml"))
+                    manager["LigerTest3"].LoadFromFile("LigerD.setting.xml");
 
+                Assert.AreEqual("8080", manager["LigerTest3"]["Port"]);
                 Assert.AreEqual("127.0.0.1", manager["LigerTest1"]["host"]);
                 Assert.AreEqual("8080", manager["LigerTest1"]["port"]);
                 Assert.AreEqual("liger", manager["LigerTest2"]["user"]);

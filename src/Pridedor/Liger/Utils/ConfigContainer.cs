@@ -259,7 +259,7 @@ namespace Pridedor.Liger.Utils
                 SerializableDictionary<string, string> sd = new SerializableDictionary<string, string>();
 
                 XmlSerializer serializer = new XmlSerializer(sd.GetType());
-                using (FileStream stream = File.Open(fileName, FileMode.Open, FileAccess.Read))
+                using (FileStream stream = File.OpenRead(fileName))
                 {
                     sd = serializer.Deserialize(stream) as SerializableDictionary<string, string>;
                 }

@@ -111,7 +111,7 @@ namespace Pridedor.Liger.Utils
             {
                 rwLock.AcquireWriterLock(-1);
 
-                using (FileStream stream = File.Open(fileName, FileMode.Open, FileAccess.Read))
+                using (FileStream stream = File.OpenRead(fileName))
                 {
                     SerializableDictionary<string, SerializableDictionary<string, string>> list = new SerializableDictionary<string, SerializableDictionary<string, string>>();
 
