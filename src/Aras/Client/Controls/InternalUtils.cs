@@ -82,6 +82,7 @@ namespace Aras.Client.Controls
                             {
                                 strm = Assembly.GetExecutingAssembly().GetManifestResourceStream("Aras.Client.Controls.ImageLoader.404.gif");
                             }
+                            resp.Close();
                         }
                     }
                     catch (InvalidOperationException)
