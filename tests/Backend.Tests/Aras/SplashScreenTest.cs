@@ -31,6 +31,8 @@ namespace Backend.Tests.Aras
 				splash.SetSubscriptionMessage("Loading items");
 				Assert.AreEqual(10, splash.MaximumProgressValue);
 				Assert.AreEqual(4, dialog.Controls.OfType<ProgressBar>().Single().Value);
+				splash.CurrentProgressValue = 1;
+				Assert.AreEqual(1, dialog.Controls.OfType<ProgressBar>().Single().Value);
 				Assert.AreEqual("Loading items", dialog.Controls.OfType<Label>().Single().Text);
 				WaitFor(() => ticks >= 3 ? dialog : null);
 

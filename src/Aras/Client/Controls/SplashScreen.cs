@@ -117,6 +117,9 @@ namespace Aras.Client.Controls {
 			set {
 				try {
 					System.Int32 delta = value - this.progress.Value;
+					if(delta < 0) {
+						this.progress.Value = value;
+					}
 					for(System.Int32 i = 0; i < delta; ++i) {
 						this.progress.PerformStep();
 					}
