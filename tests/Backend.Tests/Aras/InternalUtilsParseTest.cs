@@ -49,6 +49,7 @@ namespace Backend.Tests.Aras
 			Assert.IsFalse(InternalUtils.IsValueNumber("1,23,4.5", "de-DE"));
 			Assert.IsTrue(InternalUtils.IsValueNumber("1234.5", "xx-no-such-locale"));
 			Assert.IsFalse(InternalUtils.IsValueNumber("1.234,5", "yy-no-such-locale"));
+			Assert.IsTrue(InternalUtils.IsValueNumber("1234.5", null));
 
 			Assert.AreEqual(1234.5m, InternalUtils.ParseToDecimal("1.234,5", German));
 			Assert.AreEqual(12.5m, InternalUtils.ParseToDecimal("12.5", null));

@@ -383,7 +383,7 @@ namespace Aras.Client.Controls
         /// <returns></returns>
         public static bool IsValueNumber(string val, string locale)
         {
-            CultureInfo ci = locales[locale] as CultureInfo;
+            CultureInfo ci = locale == null ? null : locales[locale] as CultureInfo;
             if (ci == null)
             {
                 try
@@ -398,7 +398,8 @@ namespace Aras.Client.Controls
                 {
                     ci = CultureInfo.InvariantCulture;
                 }
-                locales.Add(locale, ci);
+                if (locale != null)
+                    locales.Add(locale, ci);
             }
             decimal decimalValue;
             bool resultIsOk = decimal.TryParse(val, NumberStyles.Number, ci.NumberFormat, out decimalValue);
