@@ -43,7 +43,7 @@ namespace Aras.Client.Controls.ImageLoader
 
                 if (isImageLoadingBegun)
                 {
-                    LoadAsync(imgUrl);
+                    System.Threading.ThreadPool.QueueUserWorkItem(LoadAsync, imgUrl);
                 }
             }
         }
