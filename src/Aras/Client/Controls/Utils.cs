@@ -416,12 +416,17 @@ namespace Aras.Client.Controls
         private nint mainHWnd;
         private void ClosePopupWindowsInNewThread()
         {
+            int GW_HWNDFIRST = 0;
             int GW_HWNDNEXT = 6;
-            nint hWndNext = NativeMethods.GetWindow(mainHWnd, GW_HWNDNEXT);
+            int GW_OWNER = 4;
+            // owned windows lie above their owner, so walk all top-level windows from the first
+            nint hWndNext = NativeMethods.GetWindow(mainHWnd, GW_HWNDFIRST);
             while (hWndNext != System.IntPtr.Zero)
             {
-                CloseWindow(hWndNext);
-                hWndNext = NativeMethods.GetWindow(mainHWnd, GW_HWNDNEXT);
+                nint hWnd = hWndNext;
+                hWndNext = NativeMethods.GetWindow(hWnd, GW_HWNDNEXT);
+                if (NativeMethods.GetWindow(hWnd, GW_OWNER) == mainHWnd)
+                    CloseWindow(hWnd);
             }
             CloseWindow(mainHWnd);
         }
