@@ -390,6 +390,8 @@ namespace Aras.Client.Controls
                     IOleWindow ioleWin = (IOleWindow)objectInside;
                     nint hwnd = ioleWin.GetWindow();
                     uint GA_ROOT = 2;
+                    if (th2CloseWnd != null && th2CloseWnd.IsAlive)
+                        return; // the previous close is still running: neither restart its thread nor change its window
                     mainHWnd = NativeMethods.GetAncestor(hwnd, GA_ROOT);
                     callInNewThread(new ThreadStart(ClosePopupWindowsInNewThread));
 
