@@ -227,9 +227,15 @@ namespace Aras.Client.Controls
                     mshtml.HTMLWindow2 win;
                     win = ((mshtml.HTMLWindow2)(window));
                     IOleWindow winHolder = null;
-                    while (winHolder == null) //await until browser window is opened
+                    int waits = 0;
+                    while (winHolder == null) //await until browser window is opened, for at most ten seconds
                     {
                         winHolder = win.document as IOleWindow;
+                        if (winHolder != null)
+                            break;
+                        if (++waits > 100)
+                            throw new System.ArgumentException("The window's document did not open");
+                        Thread.Sleep(100);
                     }
 
                     nint hwnd = winHolder.GetWindow();
