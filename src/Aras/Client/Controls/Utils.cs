@@ -330,7 +330,7 @@ namespace Aras.Client.Controls
 
                     if (winHost == null)
                     {
-                        throw new System.ArgumentException("Invalid parameter, doesn't implement IOleWindow interface: ", pIOleWindow.ToString());
+                        throw new System.ArgumentException("Invalid parameter, doesn't implement IOleWindow interface: " + pIOleWindow.ToString(), "pIOleWindow");
                     }
 
                     nint mainWindow = winHost.GetWindow();
