@@ -14,7 +14,7 @@ namespace Aras.Client.Controls
     [ComVisible(true)]
     public class BGRequestSemaphore : ISemaphoreComIncoming
     {
-        object locker = new object();
+        static object locker = new object();
         private const int DELAY_AFTER_MAIN_REQUEST = 2000;// in ms
         private static int _count = 0;// this count c# request to InnovatorServer
         private static DateTime _btime;
