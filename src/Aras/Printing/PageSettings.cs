@@ -51,6 +51,7 @@ namespace Aras.Printing
                     this.PaperSize = new System.Drawing.Printing.PaperSize(paperSize.PaperName, (int)PrinterUnitConvert.Convert(devmode.dmPaperWidth, PrinterUnit.TenthsOfAMillimeter, PrinterUnit.Display), (int)PrinterUnitConvert.Convert(devmode.dmPaperLength, PrinterUnit.TenthsOfAMillimeter, PrinterUnit.Display));
                 }
                 NativeMethods.GlobalUnlock(hDevmode);
+                NativeMethods.GlobalFree(hDevmode);
             }
         }
 
