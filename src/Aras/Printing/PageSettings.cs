@@ -248,29 +248,34 @@ namespace Aras.Printing
             HandleRef hDevModeHandle = new HandleRef(null, GetHdevmode());
             IntPtr lockHDevmode = NativeMethods.GlobalLock(hDevMode);
             IntPtr lockHDevModeHandle = NativeMethods.GlobalLock(hDevModeHandle);
-            int retCode = NativeMethods.DocumentProperties(
-                new HandleRef(null, handle),
-                new HandleRef(null, IntPtr.Zero),
-                PrinterSettings.PrinterName,
-                lockHDevmode,
-                new HandleRef(null, lockHDevModeHandle),
-                DM_IN_BUFFER | DM_OUT_BUFFER | DM_IN_PROMPT);
-
-            if (retCode < 0)
+            try
             {
-                throw new Win32Exception("DocumentProperties call failed");
-            }
+                int retCode = NativeMethods.DocumentProperties(
+                    new HandleRef(null, handle),
+                    new HandleRef(null, IntPtr.Zero),
+                    PrinterSettings.PrinterName,
+                    lockHDevmode,
+                    new HandleRef(null, lockHDevModeHandle),
+                    DM_IN_BUFFER | DM_OUT_BUFFER | DM_IN_PROMPT);
 
-            if (!IsDevmodeInitialized(p))
+                if (retCode < 0)
+                {
+                    throw new Win32Exception("DocumentProperties call failed");
+                }
+
+                if (!IsDevmodeInitialized(p))
+                {
+                    return false;
+                }
+                SetHdevmodeCorrect(p);
+            }
+            finally
             {
-                return false;
+                NativeMethods.GlobalUnlock(hDevMode);
+                NativeMethods.GlobalUnlock(hDevModeHandle);
+                NativeMethods.GlobalFree(hDevMode);
+                NativeMethods.GlobalFree(hDevModeHandle);
             }
-            SetHdevmodeCorrect(p);
-
-            NativeMethods.GlobalUnlock(hDevMode);
-            NativeMethods.GlobalUnlock(hDevModeHandle);
-            NativeMethods.GlobalFree(hDevMode);
-            NativeMethods.GlobalFree(hDevModeHandle);
             return true;
         }
 
