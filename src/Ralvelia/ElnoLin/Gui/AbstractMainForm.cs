@@ -70,6 +70,7 @@ namespace Ralvelia.ElnoLin.Gui
 exception.Message: " + exception.Message + @"
 exception.Source: " + exception.Source + @"
 exception.StackTrace: " + exception.StackTrace;  
+				System.Diagnostics.Trace.WriteLine(localStr);
 			}
 			InitializeComponent();
 
