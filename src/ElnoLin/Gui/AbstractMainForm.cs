@@ -694,9 +694,8 @@ namespace ElnoLin.Gui
                 foreach ( AuthorizationRule rule in rules )
                 {
                     FileSystemAccessRule fsAccessRule = ( FileSystemAccessRule )rule;
-                    // Translate throws IdentityNotMappedException for a SID that has no account
-                    // name, and the catch below then returns Deny.
-                    NTAccount acc = ( NTAccount )rule.IdentityReference.Translate( typeof( NTAccount ) );
+                    // A SID that has no account name translates to null instead of throwing.
+                    NTAccount acc = new IdentityReferenceCollection { rule.IdentityReference }.Translate( typeof( NTAccount ), false )[0] as NTAccount;
                     // The first Deny rule, for any identity, decides the result; Allow is returned
                     // only when no explicit rule denies.
                     if ( fsAccessRule.AccessControlType == AccessControlType.Deny )
@@ -722,8 +721,7 @@ namespace ElnoLin.Gui
 		protected static AccessControlType GetFileAccessControlType( string sFileName )
 		{
             // Runs the same test as GetDirectoryAccessControlType but has no catch, so a missing
-            // file, an unreadable ACL or an unmapped SID throws to the caller instead of yielding
-            // Deny.
+            // file or an unreadable ACL throws to the caller instead of yielding Deny.
             FileInfo fInfo = new FileInfo( sFileName );
             FileSecurity dSecurity = fInfo.GetAccessControl();
             AuthorizationRuleCollection rules = dSecurity.GetAccessRules( true, false, typeof( SecurityIdentifier ) );
@@ -731,7 +729,7 @@ namespace ElnoLin.Gui
             foreach ( AuthorizationRule rule in rules )
             {
                 FileSystemAccessRule fsAccessRule = ( FileSystemAccessRule )rule;
-                NTAccount acc = ( NTAccount )rule.IdentityReference.Translate( typeof(NTAccount ) );
+                NTAccount acc = new IdentityReferenceCollection { rule.IdentityReference }.Translate( typeof(NTAccount ), false )[0] as NTAccount;
                 if ( fsAccessRule.AccessControlType == AccessControlType.Deny )
                 {
                     return ( AccessControlType.Deny );

@@ -547,8 +547,8 @@ exception.StackTrace: " + exception.StackTrace;
 
 		/// <summary>
 		/// Reads only explicit rules, by SID, and answers Deny at the first Deny rule for any
-		/// identity, not only the current user. Any exception, including a missing folder or a SID
-		/// that can't be translated, also gives Deny.
+		/// identity, not only the current user. Any exception, such as a missing folder, also gives
+		/// Deny; a SID that can't be translated does not throw.
 		/// </summary>
 		protected static AccessControlType GetDirectoryAccessControlType(string sDirName)
 		{
@@ -564,7 +564,7 @@ exception.StackTrace: " + exception.StackTrace;
 					FileSystemAccessRule acl = (FileSystemAccessRule)dacl;
 
 					// Generic Identity Translation Without Using Access Control APIs
-					NTAccount account = (NTAccount)dacl.IdentityReference.Translate(typeof(NTAccount));
+					NTAccount account = new IdentityReferenceCollection { dacl.IdentityReference }.Translate(typeof(NTAccount), false)[0] as NTAccount;
 					if (acl.AccessControlType == AccessControlType.Deny)
 					{
 						type = AccessControlType.Deny;
@@ -582,8 +582,8 @@ exception.StackTrace: " + exception.StackTrace;
 		}
 
 		/// <summary>
-		/// Works like the directory check, but without a catch, so a missing file or a failed SID
-		/// translation throws to the caller.
+		/// Works like the directory check, but without a catch, so a missing file throws to the
+		/// caller.
 		/// </summary>
 		protected static AccessControlType GetFileAccessControlType(string sFileName)
 		{
@@ -597,7 +597,7 @@ exception.StackTrace: " + exception.StackTrace;
 				FileSystemAccessRule acl = (FileSystemAccessRule)dacl;
 
 				// Generic Identity Translation Without Using Access Control APIs
-				NTAccount account = (NTAccount)dacl.IdentityReference.Translate(typeof(NTAccount));
+				NTAccount account = new IdentityReferenceCollection { dacl.IdentityReference }.Translate(typeof(NTAccount), false)[0] as NTAccount;
 				if (acl.AccessControlType == AccessControlType.Deny)
 				{
 					type = AccessControlType.Deny;
