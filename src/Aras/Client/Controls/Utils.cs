@@ -227,9 +227,15 @@ namespace Aras.Client.Controls
                     mshtml.HTMLWindow2 win;
                     win = ((mshtml.HTMLWindow2)(window));
                     IOleWindow winHolder = null;
-                    while (winHolder == null) //await until browser window is opened
+                    int waits = 0;
+                    while (winHolder == null) //await until browser window is opened, for at most ten seconds
                     {
                         winHolder = win.document as IOleWindow;
+                        if (winHolder != null)
+                            break;
+                        if (++waits > 100)
+                            throw new System.ArgumentException("The window's document did not open");
+                        Thread.Sleep(100);
                     }
 
                     nint hwnd = winHolder.GetWindow();
@@ -324,7 +330,7 @@ namespace Aras.Client.Controls
 
                     if (winHost == null)
                     {
-                        throw new System.ArgumentException("Invalid parameter, doesn't implement IOleWindow interface: ", pIOleWindow.ToString());
+                        throw new System.ArgumentException("Invalid parameter, doesn't implement IOleWindow interface: " + pIOleWindow.ToString(), "pIOleWindow");
                     }
 
                     nint mainWindow = winHost.GetWindow();
@@ -390,6 +396,8 @@ namespace Aras.Client.Controls
                     IOleWindow ioleWin = (IOleWindow)objectInside;
                     nint hwnd = ioleWin.GetWindow();
                     uint GA_ROOT = 2;
+                    if (th2CloseWnd != null && th2CloseWnd.IsAlive)
+                        return; // the previous close is still running: neither restart its thread nor change its window
                     mainHWnd = NativeMethods.GetAncestor(hwnd, GA_ROOT);
                     callInNewThread(new ThreadStart(ClosePopupWindowsInNewThread));
 
@@ -416,12 +424,17 @@ namespace Aras.Client.Controls
         private nint mainHWnd;
         private void ClosePopupWindowsInNewThread()
         {
+            int GW_HWNDFIRST = 0;
             int GW_HWNDNEXT = 6;
-            nint hWndNext = NativeMethods.GetWindow(mainHWnd, GW_HWNDNEXT);
+            int GW_OWNER = 4;
+            // owned windows lie above their owner, so walk all top-level windows from the first
+            nint hWndNext = NativeMethods.GetWindow(mainHWnd, GW_HWNDFIRST);
             while (hWndNext != System.IntPtr.Zero)
             {
-                CloseWindow(hWndNext);
-                hWndNext = NativeMethods.GetWindow(mainHWnd, GW_HWNDNEXT);
+                nint hWnd = hWndNext;
+                hWndNext = NativeMethods.GetWindow(hWnd, GW_HWNDNEXT);
+                if (NativeMethods.GetWindow(hWnd, GW_OWNER) == mainHWnd)
+                    CloseWindow(hWnd);
             }
             CloseWindow(mainHWnd);
         }
