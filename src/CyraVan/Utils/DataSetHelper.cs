@@ -129,6 +129,10 @@ namespace CyraVan.Utils
 				// Clone copies the columns and constraints but no rows; the rows come from
 				// InsertInto.
 				dt.TableName = TableName;
+
+				//Remove the table if it already exists
+				if (ds != null && ds.Tables.Contains(TableName))
+					ds.Tables.Remove(TableName);
 			}
 			else
 			{

@@ -114,6 +114,13 @@ namespace Backend.Tests.CyraVan
 
             Assert.Throws<Exception>(() => h.CreateTable("x", src, "UWI AS Id"));
 
+            // An empty list clones the source and replaces the DataSet's table of that name.
+            DataSet set = new DataSet();
+            set.Tables.Add("copy");
+            DataTable c = new DataSetHelper(ref set).SelectInto("copy", src, "", "", "", false);
+            Assert.AreSame(c, set.Tables["copy"]);
+            Assert.AreEqual(3, c.Rows.Count);
+
             DataTable t = src.Copy();
             DataSetHelper h2 = new DataSetHelper(ref t);
             h2.Remove("elevation_REFERENCE");
