@@ -197,6 +197,9 @@ namespace CyraVan.Utils
 				{
 					foreach (FieldInfo fi in m_FieldInfo)
 					{
+						// A column the source lacks is skipped, as CreateTable leaves it out.
+						if (!SourceTable.Columns.Contains(fi.FieldName))
+							continue;
 						// Reads the source column and writes it under its alias, which must exist
 						// in DestTable.
 						NewRow[fi.FieldAlias] = Row[fi.FieldName];

@@ -114,6 +114,11 @@ namespace Backend.Tests.CyraVan
 
             Assert.Throws<Exception>(() => h.CreateTable("x", src, "UWI AS Id"));
 
+            // A listed column the source lacks is left out of the table and of the copy.
+            DataTable part = h.SelectInto("part", src, "UWI Id,Depth D", "", "", false);
+            Assert.AreEqual("Id", TksOkdDBHelper.GetSelectString(part.Columns));
+            Assert.AreEqual(3, part.Rows.Count);
+
             // An empty list clones the source and replaces the DataSet's table of that name.
             DataSet set = new DataSet();
             set.Tables.Add("copy");
