@@ -206,7 +206,7 @@ namespace CyraVan.Utils
 
                         //The Elevation_Reference display format (KB, DF, GL) is
                         //converted to its DB load format.
-                        if (fi.FieldName == "Elevation_Reference" && Row[fi.FieldName] != null)
+                        if (fi.FieldName == "Elevation_Reference" && Row[fi.FieldName] != DBNull.Value)
                         {
                             // Example: "DF" becomes "4"; values GetDBLoadFormat does not recognise
                             // pass through unchanged.
