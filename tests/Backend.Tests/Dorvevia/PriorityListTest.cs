@@ -20,6 +20,13 @@ namespace Backend.Tests.Dorvevia
             CollectionAssert.AreEqual(new[] { "z", "a", "b", "c", "d" }, new List<string>(list));
             CollectionAssert.AreEqual(new[] { "z", "a", "b", "c", "d" }, new List<string>(list));
 
+            // Nested loops each keep their own position.
+            int pairs = 0;
+            foreach (string x in list)
+                foreach (string y in list)
+                    pairs++;
+            Assert.AreEqual(25, pairs);
+
             list.Clear();
             CollectionAssert.IsEmpty(new List<string>(list));
         }

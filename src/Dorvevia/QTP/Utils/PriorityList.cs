@@ -17,14 +17,15 @@ namespace Dorvevia.QTP.Utils
 
         public IEnumerator<TListItem> GetEnumerator()
         {
-            ResetEnums();
-            return this;
+            // Each enumeration gets its own copy of the position over the shared _list.
+            PriorityList<TListItem> e = (PriorityList<TListItem>)MemberwiseClone();
+            e.ResetEnums();
+            return e;
         }
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            ResetEnums();
-            return this;
+            return GetEnumerator();
         }
 
         public TListItem Current
