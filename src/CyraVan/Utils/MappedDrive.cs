@@ -33,7 +33,7 @@ namespace CyraVan.Utils
         protected const int UNIVERSAL_NAME_INFO_LEVEL = 1;
 
 
-        [DllImport("mpr.dll")]
+        [DllImport("mpr.dll", CharSet = CharSet.Auto)]
         static extern int WNetGetUniversalName(
                 string lpLocalPath,
                 int dwInfoLevel,
