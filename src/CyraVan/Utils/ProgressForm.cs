@@ -52,6 +52,11 @@ namespace CyraVan.Utils {
         }
 
         public void MyUpdateProgress(string s) {
+            // The work reports from the worker thread; the controls are updated on their own thread.
+            if (label1.InvokeRequired) {
+                label1.Invoke(new UpdateProgress(MyUpdateProgress), s);
+                return;
+            }
             label1.Text = s;
             if (progressBar1.Style != ProgressBarStyle.Marquee) {
                 progressBar1.Increment(1);

@@ -166,7 +166,11 @@ namespace Backend.Tests.CyraVan
             guard.Interval = 10000;
             guard.Tick += delegate { guard.Stop(); pf.Close(); };
             guard.Start();
-            pf.ShowDialog();
+            // Steps reported from the worker reach the controls on the UI thread.
+            bool check = Control.CheckForIllegalCrossThreadCalls;
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try { pf.ShowDialog(); }
+            finally { Control.CheckForIllegalCrossThreadCalls = check; }
             Assert.IsTrue(guard.Enabled, "the form closed itself");
             guard.Dispose();
             Assert.IsNull(pf.Result);
