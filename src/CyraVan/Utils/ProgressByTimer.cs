@@ -42,9 +42,12 @@ namespace CyraVan.Utils
         }
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e) {
-            timer.Enabled = true;
-            _counter = 0;
-            progressBar1.Value = 0;
+            // The timer and bar belong to the UI thread, so the reset is handed to it.
+            BeginInvoke(new MethodInvoker(delegate {
+                timer.Enabled = true;
+                _counter = 0;
+                progressBar1.Value = 0;
+            }));
         }
 
         public void CloseForm() {
