@@ -30,9 +30,10 @@ namespace Dorvevia.QTP.Utils
 
             try
             {
-                XmlReader vreader = XmlReader.Create(file, settings);
-                doc.Load(vreader);
-                vreader.Close();
+                using (XmlReader vreader = XmlReader.Create(file, settings))
+                {
+                    doc.Load(vreader);
+                }
             }
             catch (System.Xml.Schema.XmlSchemaValidationException e)
             {
