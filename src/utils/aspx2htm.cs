@@ -19,12 +19,12 @@ namespace utils
 			string str;
 
 			WebRequest req = WebRequest.Create(src);
-			WebResponse rsp = req.GetResponse();
-			StreamReader sr = new StreamReader(rsp.GetResponseStream(), System.Text.Encoding.UTF8);
-
-			// Reads response from server
-			str = sr.ReadToEnd();
-			sr.Close();
+			using (WebResponse rsp = req.GetResponse())
+			using (StreamReader sr = new StreamReader(rsp.GetResponseStream(), System.Text.Encoding.UTF8))
+			{
+				// Reads response from server
+				str = sr.ReadToEnd();
+			}
 			
 			// Creates aspx page's equivalent htm file 
 			if (str.Length > 10)
@@ -36,13 +36,13 @@ namespace utils
 
 				// The path is plain concatenation, so objDir needs a trailing separator, and an
 				// existing file is overwritten.
-				FileStream fs = new FileStream(objDir + objFile, FileMode.Create, FileAccess.Write);
-				// Write a line to it. 
-				StreamWriter sw = new StreamWriter(fs, System.Text.Encoding.UTF8);
-				// WriteLine adds a trailing newline.
-				sw.WriteLine(str);
-				sw.Close();
-				fs.Close();
+				using (FileStream fs = new FileStream(objDir + objFile, FileMode.Create, FileAccess.Write))
+				using (StreamWriter sw = new StreamWriter(fs, System.Text.Encoding.UTF8))
+				{
+					// Write a line to it. 
+					// WriteLine adds a trailing newline.
+					sw.WriteLine(str);
+				}
 			}
 		}
 	}
