@@ -83,11 +83,12 @@ namespace CyraVan.Utils
 			base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
 
 			using (Pen borderPen = new Pen(SystemColors.ControlDark))
+			using (SolidBrush swatch = new SolidBrush(Color.FromArgb(int.Parse(formattedValue.ToString()))))
 			{
 				// Shrinking by 2 keeps the swatch and its outline inside the cell, since
 				// DrawRectangle draws one pixel wider and taller than the rectangle.
 				Rectangle rectColor = new Rectangle(cellBounds.X, cellBounds.Y, cellBounds.Width - 2, cellBounds.Height - 2);
-				graphics.FillRectangle(new SolidBrush(Color.FromArgb(int.Parse(formattedValue.ToString()))), rectColor);
+				graphics.FillRectangle(swatch, rectColor);
 				graphics.DrawRectangle(borderPen, rectColor);
 			}
 		}
