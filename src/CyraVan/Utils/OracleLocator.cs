@@ -32,6 +32,7 @@ namespace CyraVan.Utils
 				string target = Oracle_Home;
 
 				GetOracleHome(ref target, ref reg, ref oraclePath);
+				reg.Close();
 
 				//Continue only if we have some path.
 				if(oraclePath != string.Empty)
@@ -185,6 +186,7 @@ namespace CyraVan.Utils
 				if(regNext != null)
 				{
 					GetOracleHome(ref target, ref regNext, ref oraclePath);
+					regNext.Close();
 				}
 
 			}
