@@ -51,7 +51,7 @@ namespace Peltalia.NMS.Utils
 			}
 			catch
 			{
-				Thread.Sleep(maxMillisecs); 
+				Thread.Sleep(Math.Max(maxMillisecs, 0)); 
 			}
 		}
 		
