@@ -129,6 +129,10 @@ namespace CyraVan.Utils
 				// Clone copies the columns and constraints but no rows; the rows come from
 				// InsertInto.
 				dt.TableName = TableName;
+
+				//Remove the table if it already exists
+				if (ds != null && ds.Tables.Contains(TableName))
+					ds.Tables.Remove(TableName);
 			}
 			else
 			{
@@ -193,13 +197,16 @@ namespace CyraVan.Utils
 				{
 					foreach (FieldInfo fi in m_FieldInfo)
 					{
+						// A column the source lacks is skipped, as CreateTable leaves it out.
+						if (!SourceTable.Columns.Contains(fi.FieldName))
+							continue;
 						// Reads the source column and writes it under its alias, which must exist
 						// in DestTable.
 						NewRow[fi.FieldAlias] = Row[fi.FieldName];
 
                         //The Elevation_Reference display format (KB, DF, GL) is
                         //converted to its DB load format.
-                        if (fi.FieldName == "Elevation_Reference" && Row[fi.FieldName] != null)
+                        if (fi.FieldName == "Elevation_Reference" && Row[fi.FieldName] != DBNull.Value)
                         {
                             // Example: "DF" becomes "4"; values GetDBLoadFormat does not recognise
                             // pass through unchanged.
