@@ -26,12 +26,16 @@ namespace Backend.Tests.Aras
 
 				Form dialog = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Controls.OfType<ProgressBar>().Any()));
 				Assert.AreEqual(new Rectangle(40, 30, 400, 200), dialog.Bounds);
-				splash.MaximumProgressValue = 10;
-				splash.CurrentProgressValue = 4;
-				splash.SetSubscriptionMessage("Loading items");
+				// The controls are changed on the dialog's own thread, so no paint runs while they change.
+				dialog.Invoke((MethodInvoker)delegate
+				{
+					splash.MaximumProgressValue = 10;
+					splash.CurrentProgressValue = 4;
+					splash.SetSubscriptionMessage("Loading items");
+				});
 				Assert.AreEqual(10, splash.MaximumProgressValue);
 				Assert.AreEqual(4, dialog.Controls.OfType<ProgressBar>().Single().Value);
-				splash.CurrentProgressValue = 1;
+				dialog.Invoke((MethodInvoker)delegate { splash.CurrentProgressValue = 1; });
 				Assert.AreEqual(1, dialog.Controls.OfType<ProgressBar>().Single().Value);
 				Assert.AreEqual("Loading items", dialog.Controls.OfType<Label>().Single().Text);
 				WaitFor(() => ticks >= 3 ? dialog : null);
