@@ -46,14 +46,14 @@ namespace Aras.I18NUtils
             get 
             {
                 string standardName = TimeZone.CurrentTimeZone.StandardName;
-                using (RegistryKey currentTimeZone = Registry.LocalMachine.OpenSubKey(
+                using (RegistryKey timeZonesKey = Registry.LocalMachine.OpenSubKey(
                     "SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\Time Zones")
                     )
                 {
-                    string[] subKeys = currentTimeZone.GetSubKeyNames();
+                    string[] subKeys = timeZonesKey.GetSubKeyNames();
                     foreach (string subKeyName in subKeys)
                     {
-                        using (RegistryKey subKey = currentTimeZone.OpenSubKey(subKeyName))
+                        using (RegistryKey subKey = timeZonesKey.OpenSubKey(subKeyName))
                         {
                             if (standardName == (string)subKey.GetValue("Std"))
                             {
