@@ -183,8 +183,7 @@ namespace Aras.Client.Controls
             }
 
             Uri url = new Uri(ApplicationBaseUri, relativePath);
-            string uri = url.AbsoluteUri;
-            return GetImageA(uri);
+            return GetImageA(url.AbsoluteUri);
         }
         /// <summary>
         /// Gets image only by relative URL in cache in the form images/....
@@ -370,8 +369,7 @@ namespace Aras.Client.Controls
         /// <returns>return string value in defined format</returns>
         public static String ParseFromDate(DateTime dt, String format, IFormatProvider formatProvider)
         {
-            string value = dt.ToString(format, formatProvider);
-            return value;
+            return dt.ToString(format, formatProvider);
         }
 
         #region NumbersUtils
@@ -413,8 +411,7 @@ namespace Aras.Client.Controls
         internal static bool isValueDouble(string val, CultureInfo ci)
         {
             double doubleValue;
-            bool resultIsOk = double.TryParse(val, NumberStyles.Float, ci.NumberFormat, out doubleValue);
-            return resultIsOk;
+            return double.TryParse(val, NumberStyles.Float, ci.NumberFormat, out doubleValue);
         }
         /// <summary>
         /// Formats double value

@@ -162,8 +162,7 @@ namespace Aras.Client.Controls {
 		/// </summary>
 		public override void ShowSplashScreen() {
 			try {
-				TimerCallback tcb = DoOnTimeInterval;
-                stateTimer = new System.Threading.Timer(tcb, null, Timeout.Infinite, Timeout.Infinite); //Initially stateTimer is disabled. It will start to turn on when splash form will be displayed.
+                stateTimer = new System.Threading.Timer(DoOnTimeInterval, null, Timeout.Infinite, Timeout.Infinite); //Initially stateTimer is disabled. It will start to turn on when splash form will be displayed.
 				using(stateTimer) {
 					this.Dialog.ShowDialog();
 				}
