@@ -243,8 +243,8 @@ namespace Aras.Printing
         /// </returns>
         public bool ShowDocumentPropertiesDialog(IntPtr handle)
         {
-            IntPtr p = GetEmptyHdevmode();
-            HandleRef hDevMode = new HandleRef(null, p);
+            IntPtr newHdevmode = GetEmptyHdevmode();
+            HandleRef hDevMode = new HandleRef(null, newHdevmode);
             HandleRef hDevModeHandle = new HandleRef(null, GetHdevmode());
             IntPtr lockHDevmode = NativeMethods.GlobalLock(hDevMode);
             IntPtr lockHDevModeHandle = NativeMethods.GlobalLock(hDevModeHandle);
@@ -263,11 +263,11 @@ namespace Aras.Printing
                     throw new Win32Exception("DocumentProperties call failed");
                 }
 
-                if (!IsDevmodeInitialized(p))
+                if (!IsDevmodeInitialized(newHdevmode))
                 {
                     return false;
                 }
-                SetHdevmodeCorrect(p);
+                SetHdevmodeCorrect(newHdevmode);
             }
             finally
             {
@@ -288,9 +288,9 @@ namespace Aras.Printing
         [SecurityPermission(SecurityAction.Demand, UnmanagedCode = true)]
         private IntPtr GetHdevmode()
         {
-            IntPtr pDC = this.PrinterSettings.GetHdevmode();
-            HandleRef deviceContext = new HandleRef(null, pDC);
-            IntPtr pDevmode = NativeMethods.GlobalLock(deviceContext);
+            IntPtr hdevmode = this.PrinterSettings.GetHdevmode();
+            HandleRef devmodeHandle = new HandleRef(null, hdevmode);
+            IntPtr pDevmode = NativeMethods.GlobalLock(devmodeHandle);
             NativeStructures.DEVMODE mode = PageSettings.GetDEVMODE(pDevmode);
 
             if (mode.dmPaperSize == DMPAPER_USER)
@@ -300,30 +300,30 @@ namespace Aras.Printing
                 mode.dmPaperLength = (short)PrinterUnitConvert.Convert(paperSize.Height, PrinterUnit.Display, PrinterUnit.TenthsOfAMillimeter);
                 Marshal.StructureToPtr(mode, pDevmode, false);
             }
-            NativeMethods.GlobalUnlock(deviceContext);
-            return pDC;
+            NativeMethods.GlobalUnlock(devmodeHandle);
+            return hdevmode;
         }
 
         [SecurityPermission(SecurityAction.Demand, UnmanagedCode = true)]
         private IntPtr GetEmptyHdevmode()
         {
-            IntPtr pDC = this.PrinterSettings.GetHdevmode();
-            HandleRef deviceContext = new HandleRef(null, pDC);
-            IntPtr pDevmode = NativeMethods.GlobalLock(deviceContext);
+            IntPtr hdevmode = this.PrinterSettings.GetHdevmode();
+            HandleRef devmodeHandle = new HandleRef(null, hdevmode);
+            IntPtr pDevmode = NativeMethods.GlobalLock(devmodeHandle);
             NativeStructures.DEVMODE mode = PageSettings.GetDEVMODE(pDevmode);
             mode.dmFields = NativeStructures.DEVMODE_FIELDS.DM_NONE;
             Marshal.StructureToPtr(mode, pDevmode, false);
-            NativeMethods.GlobalUnlock(deviceContext);
-            return pDC;
+            NativeMethods.GlobalUnlock(devmodeHandle);
+            return hdevmode;
         }
 
         private static bool IsDevmodeInitialized(IntPtr hdevmode)
         {
-            HandleRef deviceContext = new HandleRef(null, hdevmode);
-            IntPtr pDevmode = NativeMethods.GlobalLock(deviceContext);
+            HandleRef devmodeHandle = new HandleRef(null, hdevmode);
+            IntPtr pDevmode = NativeMethods.GlobalLock(devmodeHandle);
             NativeStructures.DEVMODE mode = PageSettings.GetDEVMODE(pDevmode);
             bool result = mode.dmFields != NativeStructures.DEVMODE_FIELDS.DM_NONE;
-            NativeMethods.GlobalUnlock(deviceContext);
+            NativeMethods.GlobalUnlock(devmodeHandle);
             return result;
         }
 
@@ -331,8 +331,8 @@ namespace Aras.Printing
         {
             this.SetHdevmode(hdevmode);
 
-            HandleRef deviceContext = new HandleRef(null, hdevmode);
-            IntPtr pDevmode = NativeMethods.GlobalLock(deviceContext);
+            HandleRef devmodeHandle = new HandleRef(null, hdevmode);
+            IntPtr pDevmode = NativeMethods.GlobalLock(devmodeHandle);
             NativeStructures.DEVMODE devmode = PageSettings.GetDEVMODE(pDevmode);
 
             //check if we are using custom paper size
@@ -345,7 +345,7 @@ namespace Aras.Printing
                     this.PaperSize = paperSize;
                 }
             }
-            NativeMethods.GlobalUnlock(deviceContext);
+            NativeMethods.GlobalUnlock(devmodeHandle);
         }
 
         private static int getXDpi(HandleRef hDC)
