@@ -39,8 +39,7 @@ namespace Aras.Printing
             if ((int)paperSize.Kind == 0 && paperSize.Width == 0 && paperSize.Height == 0)
             {
                 //get the paper size by reading it from the original Devmode data
-                IntPtr hdevmode = this.PrinterSettings.GetHdevmode();
-                HandleRef hDevmode = new HandleRef(null, hdevmode);
+                HandleRef hDevmode = new HandleRef(null, this.PrinterSettings.GetHdevmode());
                 IntPtr pDevmode = NativeMethods.GlobalLock(hDevmode);
                 NativeStructures.DEVMODE devmode = PageSettings.GetDEVMODE(pDevmode);
 
@@ -350,14 +349,12 @@ namespace Aras.Printing
 
         private static int getXDpi(HandleRef hDC)
         {
-            int result = NativeMethods.GetDeviceCaps(hDC, NativeStructures.GetDeviceCapsEnum.LOGPIXELSX);
-            return result;
+            return NativeMethods.GetDeviceCaps(hDC, NativeStructures.GetDeviceCapsEnum.LOGPIXELSX);
         }
 
         private static int getYDpi(HandleRef hDC)
         {
-            int result = NativeMethods.GetDeviceCaps(hDC, NativeStructures.GetDeviceCapsEnum.LOGPIXELSY);
-            return result;
+            return NativeMethods.GetDeviceCaps(hDC, NativeStructures.GetDeviceCapsEnum.LOGPIXELSY);
         }
 
         /// <summary>
