@@ -371,14 +371,14 @@ namespace Aras.Client.Controls
         private static bool IsNeedSkipMouseMessage(Message message)
         {
             NativeStructures.WndMsg messageId = (NativeStructures.WndMsg)message.Msg;
-            bool mousedown = true;
+            bool mouseup = true;
 
             Stack<NativeStructures.WndMsg> messageStack;
             switch (messageId)
             {
                 case NativeStructures.WndMsg.WM_LBUTTONUP:
                 case NativeStructures.WndMsg.WM_LBUTTONDOWN:
-                    if (messageId == NativeStructures.WndMsg.WM_LBUTTONDOWN) mousedown = false;
+                    if (messageId == NativeStructures.WndMsg.WM_LBUTTONDOWN) mouseup = false;
                     if (!LButtonMessageStackCollection.TryGetValue(message.HWnd, out messageStack))
                     {
                         messageStack = new Stack<NativeStructures.WndMsg>();
@@ -387,7 +387,7 @@ namespace Aras.Client.Controls
                     break;
                 case NativeStructures.WndMsg.WM_MBUTTONUP:
                 case NativeStructures.WndMsg.WM_MBUTTONDOWN:
-                    if (messageId == NativeStructures.WndMsg.WM_MBUTTONDOWN) mousedown = false;
+                    if (messageId == NativeStructures.WndMsg.WM_MBUTTONDOWN) mouseup = false;
                     if (!MButtonMessageStackCollection.TryGetValue(message.HWnd, out messageStack))
                     {
                         messageStack = new Stack<NativeStructures.WndMsg>();
@@ -396,7 +396,7 @@ namespace Aras.Client.Controls
                     break;
                 case NativeStructures.WndMsg.WM_RBUTTONUP:
                 case NativeStructures.WndMsg.WM_RBUTTONDOWN:
-                    if (messageId == NativeStructures.WndMsg.WM_RBUTTONDOWN) mousedown = false;
+                    if (messageId == NativeStructures.WndMsg.WM_RBUTTONDOWN) mouseup = false;
                     if (!RButtonMessageStackCollection.TryGetValue(message.HWnd, out messageStack))
                     {
                         messageStack = new Stack<NativeStructures.WndMsg>();
@@ -410,12 +410,12 @@ namespace Aras.Client.Controls
 
             if (messageStack == null) return true;
 
-            if (!mousedown)
+            if (!mouseup)
             {
                 messageStack.Push(messageId);
             }
 
-            if (mousedown)
+            if (mouseup)
             {
                 if (messageStack.Count == 0) return false;
                 messageStack.Clear();
@@ -497,8 +497,8 @@ namespace Aras.Client.Controls
         {
             if (fileName != null && fileName.Contains("vaultserver.aspx"))
             {
-                string[] tempFileName = fileName.Split(new string[] { "&" }, StringSplitOptions.None);
-                fileName = tempFileName[2].Replace("fileName=", "");
+                string[] urlParts = fileName.Split(new string[] { "&" }, StringSplitOptions.None);
+                fileName = urlParts[2].Replace("fileName=", "");
             }
         }
 
