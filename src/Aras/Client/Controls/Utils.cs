@@ -242,7 +242,7 @@ namespace Aras.Client.Controls
 
                     int tid = NativeMethods.GetWindowThreadProcessId(hwnd, IntPtr.Zero);
 
-                    DisabledKey j = new DisabledKey(keyCode, modifierCode);
+                    DisabledKey disabledKey = new DisabledKey(keyCode, modifierCode);
 
                     LocalWindowsHook localWHook;
 
@@ -272,13 +272,13 @@ namespace Aras.Client.Controls
 
                     if (doHide)
                     {
-                        if (!localWHook.DisabledKeys.ContainsKey(j.id))
-                            localWHook.DisabledKeys.Add(j.id, j);
+                        if (!localWHook.DisabledKeys.ContainsKey(disabledKey.id))
+                            localWHook.DisabledKeys.Add(disabledKey.id, disabledKey);
                     }
                     else
                     {
-                        if (localWHook.DisabledKeys.ContainsKey(j.id))
-                            localWHook.DisabledKeys.Remove(j.id);
+                        if (localWHook.DisabledKeys.ContainsKey(disabledKey.id))
+                            localWHook.DisabledKeys.Remove(disabledKey.id);
                     }
                     // remove non exist window hooks
                     ArrayList removed = new ArrayList();
@@ -339,19 +339,19 @@ namespace Aras.Client.Controls
                     // now as we got main window - we can do whatever we wish, 
                     // for instance to change long pointer of window
 
-                    int ws_popup = NativeMethods.GetWindowLong(mainWindow, NativeMethods.GWL_STYLE);
+                    int windowStyle = NativeMethods.GetWindowLong(mainWindow, NativeMethods.GWL_STYLE);
 
                     // addStyle means to add style to the style of window, otherwise  
                     // style is to be deleted from window
                     if (addStyle)
                     {
-                        ws_popup |= style;
+                        windowStyle |= style;
                     }
-                    else if ((ws_popup & style) == style)
-                        ws_popup ^= style;
+                    else if ((windowStyle & style) == style)
+                        windowStyle ^= style;
 
                     // set style of browser window back
-                    int retVal = NativeMethods.SetWindowLong(mainWindow, NativeMethods.GWL_STYLE, ws_popup);
+                    int retVal = NativeMethods.SetWindowLong(mainWindow, NativeMethods.GWL_STYLE, windowStyle);
 
                     if (retVal == 0)
                     {
@@ -444,8 +444,8 @@ namespace Aras.Client.Controls
         internal static void CloseWindow(nint hWnd)
         {
             int msg = 274; // 0x0112 WM_SYSCOMMAND
-            int lParam = 61536; // 0xF060 SC_CLOSE 
-            NativeMethods.SendMessage(hWnd, msg, new System.IntPtr(lParam), System.IntPtr.Zero);
+            int wParam = 61536; // 0xF060 SC_CLOSE 
+            NativeMethods.SendMessage(hWnd, msg, new System.IntPtr(wParam), System.IntPtr.Zero);
         }
         #endregion
 
