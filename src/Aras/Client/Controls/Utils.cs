@@ -738,8 +738,7 @@ namespace Aras.Client.Controls
 
         public void AddFileInfo(string name, string path, int size)
         {
-            DragFileInfo tmpInfo = new DragFileInfo(name, path, size);
-            this.FileInfoList.Add(tmpInfo);
+            this.FileInfoList.Add(new DragFileInfo(name, path, size));
         }
 
         #endregion
@@ -782,9 +781,7 @@ namespace Aras.Client.Controls
 
             Stream stream = webResponse.GetResponseStream();
 
-            GridFileStream gridStream = new GridFileStream(stream, fileInfo.FileSize);
-
-            return gridStream;
+            return new GridFileStream(stream, fileInfo.FileSize);
         }
         #endregion
 
