@@ -128,11 +128,11 @@ namespace Aras.Client.Controls.ImageLoader
             {
                 lock (imageLoaders.Locker)
                 {
-                    bool notLoaded = loader.imagesNotLoadedYet.Count == 0;
+                    bool allLoaded = loader.imagesNotLoadedYet.Count == 0;
                     List<ImageLoaderBase> loaders = imageLoaders.ListOfLoaders;
                     lock (loaders)
                     {
-                        if (notLoaded)
+                        if (allLoaded)
                         {//we remove loaded loaders to minimize size of imageLoaderLocker
                             imageLoaderLocker.Remove(loader);
                             loaders.Remove(loader);
