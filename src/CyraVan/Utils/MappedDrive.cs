@@ -47,7 +47,7 @@ namespace CyraVan.Utils
 
             // bufferSize is passed by ref so the API can write back the size it needs.
             int bufferSize = Marshal.SizeOf(buffer);
-            int result = WNetGetUniversalName(@mappedDrive, 1, ref buffer, ref bufferSize);
+            int result = WNetGetUniversalName(@mappedDrive, UNIVERSAL_NAME_INFO_LEVEL, ref buffer, ref bufferSize);
             if (ERROR_MORE_DATA == result)
             {
                 // The unmanaged buffer holds the struct and the string it points to, so
