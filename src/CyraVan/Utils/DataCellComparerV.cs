@@ -23,7 +23,7 @@ namespace CyraVan.Utils
                 return true;
 
 
-            if (((object)x.Rows[row].ItemArray[col]).Equals((object)y.Rows[row].ItemArray[col]))
+            if (x.Rows[row].ItemArray[col].Equals(y.Rows[row].ItemArray[col]))
             {
                 return true;
             }
