@@ -68,8 +68,7 @@ namespace CyraVan.Utils
 			m_FieldInfo = new ArrayList();
 			m_FieldList = FieldList;
 
-			string sFieldList = (string) FieldList;
-			foreach(string s1 in sFieldList.Split(new char[]{','})) 
+			foreach(string s1 in FieldList.Split(new char[]{','})) 
 			{ 
 				FieldInfo fi = new FieldInfo();
 
