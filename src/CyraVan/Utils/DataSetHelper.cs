@@ -68,14 +68,14 @@ namespace CyraVan.Utils
 			m_FieldInfo = new ArrayList();
 			m_FieldList = FieldList;
 
-			foreach(string s1 in FieldList.Split(new char[]{','})) 
+			foreach(string fieldDef in FieldList.Split(new char[]{','})) 
 			{ 
 				FieldInfo fi = new FieldInfo();
 
 				string[] parts;
 
 				//First look for a field alias. "As" is not case sensitive. 
-				parts = s1.Trim().Split(new char[]{' '});
+				parts = fieldDef.Trim().Split(new char[]{' '});
 				// Splits on single spaces: "Elevation KBElevation" gives name Elevation and alias
 				// KBElevation, while "Elevation AS KBElevation" has three parts and throws.
 				switch (parts.Length)
@@ -84,7 +84,7 @@ namespace CyraVan.Utils
 						fi.FieldAlias = parts[1];
 						break; 
 					default:
-						throw new Exception("Too many spaces in field definition: '" + s1 + "'.");
+						throw new Exception("Too many spaces in field definition: '" + fieldDef + "'.");
 					case 1:
 						break;
 				}
@@ -100,12 +100,12 @@ namespace CyraVan.Utils
 					case 2: 
 						// Both callers here pass false, so a dotted name always throws.
 						if (! AllowRelation) 
-							throw new Exception("Relation specifiers not permitted in field list: '" + s1 + "'.");
+							throw new Exception("Relation specifiers not permitted in field list: '" + fieldDef + "'.");
 						fi.RelationName = parts[0].Trim();
 						fi.FieldName = parts[1].Trim();
 						break;
 					default:
-						throw new Exception("Invalid field definition: " + s1 + "'.");
+						throw new Exception("Invalid field definition: " + fieldDef + "'.");
 				}
 
 				//If no alias was given, default to the field name
@@ -185,11 +185,11 @@ namespace CyraVan.Utils
 				// An empty list copies every destination column by name from the source row.
 				if (FieldList == "")
 				{
-					foreach(DataColumn srcCol in NewRow.Table.Columns)
+					foreach(DataColumn destCol in NewRow.Table.Columns)
 					{
 						// Computed (Expression) columns are read-only, so they are skipped.
-						if(srcCol.Expression =="")
-							NewRow[srcCol] = Row[srcCol.ColumnName];
+						if(destCol.Expression =="")
+							NewRow[destCol] = Row[destCol.ColumnName];
 					}
 				}
 				else
