@@ -47,8 +47,7 @@ namespace CyraVan.Utils {
             Type type = instance.GetType();
             // Binds a public method on the instance's runtime type by name and argument types, and
             // returns null for a void method.
-            object result = type.InvokeMember(MethodName, BindingFlags.InvokeMethod, null, instance, args);
-            return result;
+            return type.InvokeMember(MethodName, BindingFlags.InvokeMethod, null, instance, args);
         }
 
         public static void SetProperty<PropertyType>(object instance, string propertyName, PropertyType value) {
@@ -96,8 +95,7 @@ namespace CyraVan.Utils {
             Type type = instance.GetType();
             Type tipo = assem.GetType(propertyType);
             PropertyInfo propertyInfo = type.GetProperty(propertyName, tipo);
-            object result = propertyInfo.GetValue(instance, null);
-            return result;
+            return propertyInfo.GetValue(instance, null);
         }
 
         /// <summary>
