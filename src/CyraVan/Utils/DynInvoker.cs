@@ -24,8 +24,8 @@ namespace CyraVan.Utils {
                 {
                     // For example, "Domain.ProjectTable" is stored under "ProjectTable". A nested
                     // class keeps its "Outer+Inner" form as the key.
-                    String[] array = type.FullName.Split('.');
-                    typeReferences.Add(array[array.Length - 1], type);
+                    String[] nameParts = type.FullName.Split('.');
+                    typeReferences.Add(nameParts[nameParts.Length - 1], type);
                 }                
             } 
         }
