@@ -136,18 +136,18 @@ namespace CyraVan.Utils
             // last item was passed, and the return value alone does not say which. With total 25
             // and batch 10, calls 10 and 20 return true from the batch check and call 25 from the
             // total check.
-            bool pend = false;
+            bool endReached = false;
             Offset = Offset + 1;
             BatchOffset = BatchOffset + 1;
             if (BatchOffset >= BatchSize)
             {
                 BatchOffset = 0;
-                pend = true;
+                endReached = true;
             }
             if (Offset >= TotalSize)
-                pend = true;
+                endReached = true;
 
-            return pend;
+            return endReached;
         }
     }
 }
