@@ -192,8 +192,8 @@ namespace ElnoLin.Gui
 			}
 			catch (Exception exc)
 			{
-				string ex = "Can't get the current culture from registry. Using default calture.\r\n" + "exception.Message: " + exc.Message + "\r\n" + "exception.Source: " + exc.Source + "\r\n" + "exception.StackTrace: " + exc.StackTrace;
-				System.Diagnostics.Trace.WriteLine(ex);
+				string message = "Can't get the current culture from registry. Using default calture.\r\n" + "exception.Message: " + exc.Message + "\r\n" + "exception.Source: " + exc.Source + "\r\n" + "exception.StackTrace: " + exc.StackTrace;
+				System.Diagnostics.Trace.WriteLine(message);
 			}
 
 			// Controls must exist before the lines below, and before the Load and progress

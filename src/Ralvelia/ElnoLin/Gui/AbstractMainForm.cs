@@ -54,7 +54,7 @@ namespace Ralvelia.ElnoLin.Gui
 
 		public AbstractMainForm()
 		{
-			string localStr = string.Empty;
+			string message = string.Empty;
 			//
 			// Required for Windows Form Designer support
 			//
@@ -66,11 +66,11 @@ namespace Ralvelia.ElnoLin.Gui
 			}
 			catch(Exception exception)
 			{
-				localStr = @"Can't get the current culture from registry. Using default calture.
+				message = @"Can't get the current culture from registry. Using default calture.
 exception.Message: " + exception.Message + @"
 exception.Source: " + exception.Source + @"
 exception.StackTrace: " + exception.StackTrace;  
-				System.Diagnostics.Trace.WriteLine(localStr);
+				System.Diagnostics.Trace.WriteLine(message);
 			}
 			InitializeComponent();
 
