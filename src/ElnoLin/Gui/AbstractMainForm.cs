@@ -183,7 +183,6 @@ namespace ElnoLin.Gui
 		/// </summary>
 		public AbstractMainForm()
 		{
-			string cultureName = string.Empty;
 			try
 			{
 				// Localization setup runs before the controls are built, and any exception it
