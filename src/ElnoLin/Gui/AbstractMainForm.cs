@@ -530,8 +530,8 @@ namespace ElnoLin.Gui
 			this.progressBarState.Value = value;
 			// Percentage of max: a value of 512 with a max of 2048 gives 25, and the label shows
 			// 25.00%.
-			double dd = ((double)value / (double)max) * 100;
-			this.labelPrecent.Text = dd.ToString("N") + "%";
+			double percentValue = ((double)value / (double)max) * 100;
+			this.labelPrecent.Text = percentValue.ToString("N") + "%";
 			// The "N" format adds group separators and, in cultures with two decimals, a decimal
 			// separator and two digits, which Substring strips: 2048 becomes "2,048.00" and then
 			// "2,048".
