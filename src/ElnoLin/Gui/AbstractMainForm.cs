@@ -562,31 +562,31 @@ namespace ElnoLin.Gui
 			string ret = "";
 			int ind = 0;
 			int len = fileName.Length;
-			int len1 = len / 2;
-			int len2 = 0;
+			int start = len / 2;
+			int length = 0;
 			int count = 0;
-			int removeExtension = 0;
+			int lastPos = 0;
 			// Scans only the second half of the name, starting at len / 2, and moves past each
-			// match of extensionToRemove. removeExtension ends as the index of the last match, or
+			// match of extensionToRemove. lastPos ends as the index of the last match, or
 			// 0 when there is none. IndexOf throws on a null string, so a derived form must set
 			// extensionToRemove before this runs.
-			while (len1 <= len && ind > -1)
+			while (start <= len && ind > -1)
 			{
-				len2 = len - len1;
-				removeExtension = ind;
-				ind = fileName.IndexOf(this.extensionToRemove, len1, len2);
+				length = len - start;
+				lastPos = ind;
+				ind = fileName.IndexOf(this.extensionToRemove, start, length);
 				if (ind == -1)
 					break;
 				count++;
-				len1 = ind + 1;
+				start = ind + 1;
 			}
 			// Trace: for "C:\a\file.txt" with ".txt", the match is at index 9 and the text from 9
 			// equals ".txt", so the result is "C:\a\file" plus extensionToAdd. If the match is not
 			// at the end, as in "abcd.txtx", or lies only in the first half, the full name is kept
 			// and extensionToAdd is appended.
-			if (removeExtension > 0 && (fileName.IndexOf(this.extensionToRemove) > -1) && (this.extensionToRemove == fileName.Substring(fileName.IndexOf(this.extensionToRemove, removeExtension))))
+			if (lastPos > 0 && (fileName.IndexOf(this.extensionToRemove) > -1) && (this.extensionToRemove == fileName.Substring(fileName.IndexOf(this.extensionToRemove, lastPos))))
 			{
-				ret = fileName.Substring(0, removeExtension) + this.extensionToAdd;
+				ret = fileName.Substring(0, lastPos) + this.extensionToAdd;
 			}
 			else
 			{
