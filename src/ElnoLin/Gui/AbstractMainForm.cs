@@ -722,8 +722,8 @@ namespace ElnoLin.Gui
             // Runs the same test as GetDirectoryAccessControlType but has no catch, so a missing
             // file or an unreadable ACL throws to the caller instead of yielding Deny.
             FileInfo fInfo = new FileInfo( sFileName );
-            FileSecurity dSecurity = fInfo.GetAccessControl();
-            AuthorizationRuleCollection rules = dSecurity.GetAccessRules( true, false, typeof( SecurityIdentifier ) );
+            FileSecurity fSecurity = fInfo.GetAccessControl();
+            AuthorizationRuleCollection rules = fSecurity.GetAccessRules( true, false, typeof( SecurityIdentifier ) );
 
             foreach ( AuthorizationRule rule in rules )
             {

@@ -589,9 +589,9 @@ exception.StackTrace: " + exception.StackTrace;
 		{
 			AccessControlType type;
 
-			FileInfo prev = new FileInfo(sFileName);
-			FileSecurity dSecurity = prev.GetAccessControl();
-			AuthorizationRuleCollection dacls = dSecurity.GetAccessRules(true, false, typeof(SecurityIdentifier));
+			FileInfo fInfo = new FileInfo(sFileName);
+			FileSecurity fSecurity = fInfo.GetAccessControl();
+			AuthorizationRuleCollection dacls = fSecurity.GetAccessRules(true, false, typeof(SecurityIdentifier));
 			foreach (AuthorizationRule dacl in dacls)
 			{
 				FileSystemAccessRule acl = (FileSystemAccessRule)dacl;
