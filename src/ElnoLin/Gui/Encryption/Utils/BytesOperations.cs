@@ -70,9 +70,9 @@ namespace ElnoLin.Gui.Encryption.Utils
 				CopyBytesArray(tempByte, 0, tempByte.Length, destByteArray, 0);
 			}
 
-			byte[] ret = BytesArraySubstring(sourceByteArray, startSource, count);
+			byte[] slice = BytesArraySubstring(sourceByteArray, startSource, count);
 			int i = startSource;
-			foreach (byte b in ret)
+			foreach (byte b in slice)
 			{
 				if (i >= startSource && i < startSource + count)
 					destByteArray[startDest++] = b;
