@@ -183,7 +183,6 @@ namespace ElnoLin.Gui
 		/// </summary>
 		public AbstractMainForm()
 		{
-			string cultureName = string.Empty;
 			try
 			{
 				// Localization setup runs before the controls are built, and any exception it
@@ -192,8 +191,8 @@ namespace ElnoLin.Gui
 			}
 			catch (Exception exc)
 			{
-				string ex = "Can't get the current culture from registry. Using default calture.\r\n" + "exception.Message: " + exc.Message + "\r\n" + "exception.Source: " + exc.Source + "\r\n" + "exception.StackTrace: " + exc.StackTrace;
-				System.Diagnostics.Trace.WriteLine(ex);
+				string message = "Can't get the current culture from registry. Using default calture.\r\n" + "exception.Message: " + exc.Message + "\r\n" + "exception.Source: " + exc.Source + "\r\n" + "exception.StackTrace: " + exc.StackTrace;
+				System.Diagnostics.Trace.WriteLine(message);
 			}
 
 			// Controls must exist before the lines below, and before the Load and progress
@@ -531,8 +530,8 @@ namespace ElnoLin.Gui
 			this.progressBarState.Value = value;
 			// Percentage of max: a value of 512 with a max of 2048 gives 25, and the label shows
 			// 25.00%.
-			double dd = ((double)value / (double)max) * 100;
-			this.labelPrecent.Text = dd.ToString("N") + "%";
+			double percentValue = ((double)value / (double)max) * 100;
+			this.labelPrecent.Text = percentValue.ToString("N") + "%";
 			// The "N" format adds group separators and, in cultures with two decimals, a decimal
 			// separator and two digits, which Substring strips: 2048 becomes "2,048.00" and then
 			// "2,048".
@@ -563,31 +562,31 @@ namespace ElnoLin.Gui
 			string ret = "";
 			int ind = 0;
 			int len = fileName.Length;
-			int len1 = len / 2;
-			int len2 = 0;
+			int start = len / 2;
+			int length = 0;
 			int count = 0;
-			int removeExtension = 0;
+			int lastPos = 0;
 			// Scans only the second half of the name, starting at len / 2, and moves past each
-			// match of extensionToRemove. removeExtension ends as the index of the last match, or
+			// match of extensionToRemove. lastPos ends as the index of the last match, or
 			// 0 when there is none. IndexOf throws on a null string, so a derived form must set
 			// extensionToRemove before this runs.
-			while (len1 <= len && ind > -1)
+			while (start <= len && ind > -1)
 			{
-				len2 = len - len1;
-				removeExtension = ind;
-				ind = fileName.IndexOf(this.extensionToRemove, len1, len2);
+				length = len - start;
+				lastPos = ind;
+				ind = fileName.IndexOf(this.extensionToRemove, start, length);
 				if (ind == -1)
 					break;
 				count++;
-				len1 = ind + 1;
+				start = ind + 1;
 			}
 			// Trace: for "C:\a\file.txt" with ".txt", the match is at index 9 and the text from 9
 			// equals ".txt", so the result is "C:\a\file" plus extensionToAdd. If the match is not
 			// at the end, as in "abcd.txtx", or lies only in the first half, the full name is kept
 			// and extensionToAdd is appended.
-			if (removeExtension > 0 && (fileName.IndexOf(this.extensionToRemove) > -1) && (this.extensionToRemove == fileName.Substring(fileName.IndexOf(this.extensionToRemove, removeExtension))))
+			if (lastPos > 0 && (fileName.IndexOf(this.extensionToRemove) > -1) && (this.extensionToRemove == fileName.Substring(fileName.IndexOf(this.extensionToRemove, lastPos))))
 			{
-				ret = fileName.Substring(0, removeExtension) + this.extensionToAdd;
+				ret = fileName.Substring(0, lastPos) + this.extensionToAdd;
 			}
 			else
 			{
@@ -723,8 +722,8 @@ namespace ElnoLin.Gui
             // Runs the same test as GetDirectoryAccessControlType but has no catch, so a missing
             // file or an unreadable ACL throws to the caller instead of yielding Deny.
             FileInfo fInfo = new FileInfo( sFileName );
-            FileSecurity dSecurity = fInfo.GetAccessControl();
-            AuthorizationRuleCollection rules = dSecurity.GetAccessRules( true, false, typeof( SecurityIdentifier ) );
+            FileSecurity fSecurity = fInfo.GetAccessControl();
+            AuthorizationRuleCollection rules = fSecurity.GetAccessRules( true, false, typeof( SecurityIdentifier ) );
 
             foreach ( AuthorizationRule rule in rules )
             {

@@ -54,7 +54,7 @@ namespace Ralvelia.ElnoLin.Gui
 
 		public AbstractMainForm()
 		{
-			string localStr = string.Empty;
+			string message = string.Empty;
 			//
 			// Required for Windows Form Designer support
 			//
@@ -66,11 +66,11 @@ namespace Ralvelia.ElnoLin.Gui
 			}
 			catch(Exception exception)
 			{
-				localStr = @"Can't get the current culture from registry. Using default calture.
+				message = @"Can't get the current culture from registry. Using default calture.
 exception.Message: " + exception.Message + @"
 exception.Source: " + exception.Source + @"
 exception.StackTrace: " + exception.StackTrace;  
-				System.Diagnostics.Trace.WriteLine(localStr);
+				System.Diagnostics.Trace.WriteLine(message);
 			}
 			InitializeComponent();
 
@@ -589,9 +589,9 @@ exception.StackTrace: " + exception.StackTrace;
 		{
 			AccessControlType type;
 
-			FileInfo prev = new FileInfo(sFileName);
-			FileSecurity dSecurity = prev.GetAccessControl();
-			AuthorizationRuleCollection dacls = dSecurity.GetAccessRules(true, false, typeof(SecurityIdentifier));
+			FileInfo fInfo = new FileInfo(sFileName);
+			FileSecurity fSecurity = fInfo.GetAccessControl();
+			AuthorizationRuleCollection dacls = fSecurity.GetAccessRules(true, false, typeof(SecurityIdentifier));
 			foreach (AuthorizationRule dacl in dacls)
 			{
 				FileSystemAccessRule acl = (FileSystemAccessRule)dacl;
