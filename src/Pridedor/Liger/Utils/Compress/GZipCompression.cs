@@ -59,8 +59,7 @@ namespace Pridedor.Liger.Utils.Compress
 			MemoryStream ms = new MemoryStream(stream);// New Memory Stream from the compressed bytes.
 			GZipStream zipStream = new GZipStream(ms, CompressionMode.Decompress);
 
-			byte[] outputstream = ReadAllBytesFromStream(zipStream);
-			return outputstream;
+			return ReadAllBytesFromStream(zipStream);
 
 		}
 
