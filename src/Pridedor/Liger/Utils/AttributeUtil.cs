@@ -78,8 +78,7 @@ namespace Pridedor.Liger.Utils
             List<T> list = new List<T>();
             foreach (Attribute attribute in Attribute.GetCustomAttributes(info, typeof(T)))
             {
-                T t = (T)attribute;
-                list.Add(t);
+                list.Add((T)attribute);
             }
             return list;
         }
