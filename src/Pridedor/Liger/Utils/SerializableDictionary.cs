@@ -97,8 +97,7 @@ namespace Pridedor.Liger.Utils
 				writer.WriteEndElement();
 
 				writer.WriteStartElement(ELEMENT_NAME_VALUE);
-				TValue value = this[key];
-				valueSerializer.Serialize(writer, value);
+				valueSerializer.Serialize(writer, this[key]);
 				writer.WriteEndElement();
 
 				writer.WriteEndElement();
