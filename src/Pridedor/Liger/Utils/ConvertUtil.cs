@@ -32,9 +32,8 @@ namespace Pridedor.Liger.Utils
             }
 
             double retDouble;
-            bool ret = Double.TryParse(trimSource, out retDouble);
 
-            if (ret)
+            if (Double.TryParse(trimSource, out retDouble))
             {
                 return retDouble;
             }
@@ -69,9 +68,8 @@ namespace Pridedor.Liger.Utils
             }
 
             decimal retDecimal;
-            bool ret = decimal.TryParse(trimSource, out retDecimal);
 
-            if (ret)
+            if (decimal.TryParse(trimSource, out retDecimal))
             {
                 return retDecimal;
             }
@@ -92,9 +90,8 @@ namespace Pridedor.Liger.Utils
             }
 
             int retInt;
-            bool ret = int.TryParse(trimSource, out retInt);
 
-            if (ret)
+            if (int.TryParse(trimSource, out retInt))
             {
                 return retInt;
             }
