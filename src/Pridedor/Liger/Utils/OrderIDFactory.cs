@@ -390,8 +390,8 @@ namespace Pridedor.Liger.Utils
 					// Takes the five-character trader field and drops its first character:
 					// 11122200000001056789 gives 05678 and then 5678. A null ID throws on Length,
 					// is caught below and also yields an empty string.
-					string tmp = orderid.Substring(14, 5);
-					return tmp.Substring(1, 4);
+					string traderField = orderid.Substring(14, 5);
+					return traderField.Substring(1, 4);
 				}
 			}
 			catch(Exception)
