@@ -30,7 +30,7 @@ namespace Pridedor.Liger.Utils
             {
                 try
                 {
-                    rwLock.AcquireReaderLock(-1);
+                    rwLock.AcquireReaderLock(Timeout.Infinite);
                     string buffer = null;
                     config.TryGetValue(key, out buffer);
                     return buffer;
@@ -44,7 +44,7 @@ namespace Pridedor.Liger.Utils
             {
                 try
                 {
-                    rwLock.AcquireWriterLock(-1);
+                    rwLock.AcquireWriterLock(Timeout.Infinite);
                     config[key] = value;
                 }
                 finally
@@ -64,7 +64,7 @@ namespace Pridedor.Liger.Utils
             {
                 try
                 {
-                    rwLock.AcquireReaderLock(-1);
+                    rwLock.AcquireReaderLock(Timeout.Infinite);
                     return new Dictionary<string, string>(config);
                 }
                 finally
@@ -81,7 +81,7 @@ namespace Pridedor.Liger.Utils
             {
                 try
                 {
-                    rwLock.AcquireReaderLock(-1);
+                    rwLock.AcquireReaderLock(Timeout.Infinite);
                     return new SerializableDictionary<string, string>(config);
                 }
                 finally
@@ -107,7 +107,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
                 Action<String> addAction = null;
                 if (overWrite)
                 {
@@ -149,7 +149,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
                 Action<SettingsProperty> propertyAction = null;
                 if (overWrite)
                 {
@@ -192,7 +192,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireReaderLock(-1);
+                rwLock.AcquireReaderLock(Timeout.Infinite);
                 return config.ContainsKey(key);
             }
             catch (ArgumentNullException)
@@ -213,7 +213,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
                 config.Clear();
             }
             finally
@@ -228,7 +228,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
                 config.Remove(key);
             }
             finally
@@ -242,7 +242,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
             }
             finally
             {
@@ -254,7 +254,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
 
                 SerializableDictionary<string, string> sd = new SerializableDictionary<string, string>();
 

@@ -76,7 +76,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
 
                 using (FileStream stream = File.Open(fileName, FileMode.Create))
                 {
@@ -109,7 +109,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
 
                 using (FileStream stream = File.OpenRead(fileName))
                 {
@@ -145,7 +145,7 @@ namespace Pridedor.Liger.Utils
             StringBuilder buff = new StringBuilder();
             buff.Append(base.ToString());
 
-            rwLock.AcquireReaderLock(-1);
+            rwLock.AcquireReaderLock(Timeout.Infinite);
             try
             {
                 foreach (string configKey in config.Keys)

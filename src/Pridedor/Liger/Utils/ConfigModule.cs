@@ -23,7 +23,7 @@ namespace Pridedor.Liger.Utils
             {
                 try
                 {
-                    rwLock.AcquireReaderLock(-1);
+                    rwLock.AcquireReaderLock(Timeout.Infinite);
                     string buffer = null;
                     config.TryGetValue(key, out buffer);
                     return buffer;
@@ -37,7 +37,7 @@ namespace Pridedor.Liger.Utils
             {
                 try
                 {
-                    rwLock.AcquireWriterLock(-1);
+                    rwLock.AcquireWriterLock(Timeout.Infinite);
                     config[key] = value;
                 }
                 finally
@@ -51,7 +51,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireReaderLock(-1);
+                rwLock.AcquireReaderLock(Timeout.Infinite);
                 return config.ContainsKey(key);
             }
             catch (ArgumentNullException)
@@ -69,7 +69,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
                 config.Remove(key);
             }
             finally
@@ -86,7 +86,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
                 config.Clear();
             }
             finally
@@ -101,7 +101,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
 
                 using (FileStream stream = File.OpenRead(fileName))
                 {
@@ -134,7 +134,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
 
                 using (FileStream stream = File.Open(fileName, FileMode.Create))
                 {
@@ -168,7 +168,7 @@ namespace Pridedor.Liger.Utils
             {
                 try
                 {
-                    rwLock.AcquireReaderLock(-1);
+                    rwLock.AcquireReaderLock(Timeout.Infinite);
                     return new Dictionary<string, string>(config);
                 }
                 finally
@@ -184,7 +184,7 @@ namespace Pridedor.Liger.Utils
             {
                 try
                 {
-                    rwLock.AcquireReaderLock(-1);
+                    rwLock.AcquireReaderLock(Timeout.Infinite);
                     return new SerializableDictionary<string, string>(config);
                 }
                 finally
@@ -203,7 +203,7 @@ namespace Pridedor.Liger.Utils
         {
             try
             {
-                rwLock.AcquireWriterLock(-1);
+                rwLock.AcquireWriterLock(Timeout.Infinite);
                 Action<String> addAction = null;
                 if (overWrite)
                 {
@@ -239,7 +239,7 @@ namespace Pridedor.Liger.Utils
         {
             StringBuilder buff = new StringBuilder();
             buff.Append(base.ToString());
-            rwLock.AcquireReaderLock(-1);
+            rwLock.AcquireReaderLock(Timeout.Infinite);
             try
             {
                 foreach (string configKey in config.Keys)
