@@ -73,7 +73,7 @@ namespace Pridedor.Liger.Utils
 		{
 			try
 			{
-				orderidfactorylock.AcquireWriterLock(-1);
+				orderidfactorylock.AcquireWriterLock(System.Threading.Timeout.Infinite);
 
 				//先に空のイベントを登録しておく
 				this.needSequenceHandler = delegate(object sender){};
@@ -111,7 +111,7 @@ namespace Pridedor.Liger.Utils
 			bool isSeqNeedUpdate = false;
 			try
 			{
-				orderidfactorylock.AcquireWriterLock(-1);
+				orderidfactorylock.AcquireWriterLock(System.Threading.Timeout.Infinite);
 
 				String sequenceTmp = null;
 				// Post-increment: the ID uses the current value and the field moves on, all under
@@ -201,7 +201,7 @@ namespace Pridedor.Liger.Utils
 			{
 				try
 				{
-					orderidfactorylock.AcquireWriterLock(-1);
+					orderidfactorylock.AcquireWriterLock(System.Threading.Timeout.Infinite);
 					sequence = value;
 				}
 				finally
@@ -255,7 +255,7 @@ namespace Pridedor.Liger.Utils
 		{
 			try
 			{
-				orderidfactorylock.AcquireWriterLock(-1);
+				orderidfactorylock.AcquireWriterLock(System.Threading.Timeout.Infinite);
 
 				// Over-long values keep their first characters and short ones are left-padded with
 				// spaces: 1111 becomes 111, and 7 becomes two spaces then 7.
@@ -272,7 +272,7 @@ namespace Pridedor.Liger.Utils
 		{
 			try
 			{
-				orderidfactorylock.AcquireWriterLock(-1);
+				orderidfactorylock.AcquireWriterLock(System.Threading.Timeout.Infinite);
 
 				this.clientID = FormatString(value, 3, true, ' ');
 			}
@@ -287,7 +287,7 @@ namespace Pridedor.Liger.Utils
 		{
 			try
 			{
-				orderidfactorylock.AcquireWriterLock(-1);
+				orderidfactorylock.AcquireWriterLock(System.Threading.Timeout.Infinite);
 
 				// The trader code is left-padded with zeros to five characters: 0001 becomes 00001
 				// and 5678 becomes 05678.
@@ -304,7 +304,7 @@ namespace Pridedor.Liger.Utils
 		{
 			try
 			{
-				orderidfactorylock.AcquireWriterLock(-1);
+				orderidfactorylock.AcquireWriterLock(System.Threading.Timeout.Infinite);
 				
 				this.sequence_start = value;
 				this.sequence = sequence_start;	// Sequence_Start設定時、sequenceも値を設定
@@ -320,7 +320,7 @@ namespace Pridedor.Liger.Utils
 		{
 			try
 			{
-				orderidfactorylock.AcquireWriterLock(-1);
+				orderidfactorylock.AcquireWriterLock(System.Threading.Timeout.Infinite);
 				
 				this.sequence_count = value;
 			}
@@ -335,7 +335,7 @@ namespace Pridedor.Liger.Utils
 		{
 			try
 			{
-				orderidfactorylock.AcquireWriterLock(-1);
+				orderidfactorylock.AcquireWriterLock(System.Threading.Timeout.Infinite);
 
 				// Only the first character is kept, so 9999 becomes 9.
 				this.reserve= FormatString(value, 1, true, '0');

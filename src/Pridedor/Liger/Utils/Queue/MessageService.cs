@@ -97,7 +97,7 @@ namespace Pridedor.Liger.Utils.Queue
 		/// <param name="action"></param>
 		public void Regist(String subject, Type type, Action<object> action)
 		{
-			rwl.AcquireWriterLock(-1);
+			rwl.AcquireWriterLock(System.Threading.Timeout.Infinite);
 			try
 			{
 				KeyValuePair<string, Type> key = new KeyValuePair<string, Type>(subject, type);
@@ -137,7 +137,7 @@ namespace Pridedor.Liger.Utils.Queue
 		/// <param name="action"></param>
 		public void Unregist(String subject, Type type, Action<object> action)
 		{
-			rwl.AcquireWriterLock(-1);
+			rwl.AcquireWriterLock(System.Threading.Timeout.Infinite);
 			try
 			{
 				// Actionを除去する、指定されたActionが無ければ除去しない。
@@ -160,7 +160,7 @@ namespace Pridedor.Liger.Utils.Queue
 		/// <param name="data"></param>
 		public void Publish(String subject, Type type ,Object data)
 		{
-			rwl.AcquireReaderLock(-1);
+			rwl.AcquireReaderLock(System.Threading.Timeout.Infinite);
 			try
 			{
 				KeyValuePair<string, Type> key = new KeyValuePair<string, Type>(subject, type);
