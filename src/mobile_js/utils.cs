@@ -45,7 +45,7 @@ namespace mobile_js
 				localVars[5] = resultData;
 				localVars[6] = total;
 				localVars[7] = returnValue;
-				Object evaluated = Microsoft.JScript.Eval.JScriptEvaluate("(" + RequireJsonText((string)(Microsoft.JScript.Convert.ToString(text, true))) + ")", null, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
+				Object evaluated = Microsoft.JScript.Eval.JScriptEvaluate("(" + RequireJsonText(Microsoft.JScript.Convert.ToString(text, true)) + ")", null, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
 				localVars = ((Microsoft.JScript.StackFrame)(((Microsoft.JScript.INeedEngine)(this)).GetEngine().ScriptObjectStackTop())).localVars;
 				text = localVars[0];
 				oReturn = localVars[1];
@@ -79,12 +79,12 @@ namespace mobile_js
 					{
 						element1.obj = Microsoft.JScript.Convert.ToObject(oResult, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
 						additive3.obj = Microsoft.JScript.Convert.ToObject(element1.Call(new Object[] { i }, false, true, ((Microsoft.JScript.INeedEngine)(this)).GetEngine()), ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
-						ret = Microsoft.JScript.Plus.DoOp((string)(Microsoft.JScript.Convert.ToString(ret, true)), "短信套餐：" + ((string)(Microsoft.JScript.Convert.ToString(additive3.GetNonMissingValue(), true))) + ";");
-						ret = Microsoft.JScript.Plus.DoOp((string)(Microsoft.JScript.Convert.ToString(ret, true)), "总条数：" + ((string)(Microsoft.JScript.Convert.ToString(total, true))) + "条;");
+						ret = Microsoft.JScript.Plus.DoOp(Microsoft.JScript.Convert.ToString(ret, true), "短信套餐：" + Microsoft.JScript.Convert.ToString(additive3.GetNonMissingValue(), true) + ";");
+						ret = Microsoft.JScript.Plus.DoOp(Microsoft.JScript.Convert.ToString(ret, true), "总条数：" + Microsoft.JScript.Convert.ToString(total, true) + "条;");
 						additive4.obj = Microsoft.JScript.Convert.ToObject(resultData, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
-						ret = Microsoft.JScript.Plus.DoOp((string)(Microsoft.JScript.Convert.ToString(ret, true)), "已优惠" + ((string)(Microsoft.JScript.Convert.ToString(additive4.GetNonMissingValue(), true))) + "条;");
+						ret = Microsoft.JScript.Plus.DoOp(Microsoft.JScript.Convert.ToString(ret, true), "已优惠" + Microsoft.JScript.Convert.ToString(additive4.GetNonMissingValue(), true) + "条;");
 						additive5.obj = Microsoft.JScript.Convert.ToObject(resultData, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
-						ret = Microsoft.JScript.Plus.DoOp((string)(Microsoft.JScript.Convert.ToString(ret, true)), "剩余" + ((string)(Microsoft.JScript.Convert.ToString(additive5.GetNonMissingValue(), true))) + "条;");
+						ret = Microsoft.JScript.Plus.DoOp(Microsoft.JScript.Convert.ToString(ret, true), "剩余" + Microsoft.JScript.Convert.ToString(additive5.GetNonMissingValue(), true) + "条;");
 					}
 				}
 				returnValue = ret;
@@ -116,15 +116,15 @@ this.InitializeInstanceFields();
 #endregion
 		Microsoft.JScript.Vsa.VsaEngine Microsoft.JScript.INeedEngine.GetEngine()
 		{
-			if ((((Microsoft.JScript.Vsa.VsaEngine)(this.engine)) == null))
+			if ((this.engine == null))
 			{
-				this.engine = ((Microsoft.JScript.Vsa.VsaEngine)(Microsoft.JScript.Vsa.VsaEngine.CreateEngineWithType(typeof(mobile_js.utils).TypeHandle)));
+				this.engine = Microsoft.JScript.Vsa.VsaEngine.CreateEngineWithType(typeof(mobile_js.utils).TypeHandle);
 			}
 			return this.engine;
 		}
 		void Microsoft.JScript.INeedEngine.SetEngine(Microsoft.JScript.Vsa.VsaEngine e)
 		{
-			this.engine = ((Microsoft.JScript.Vsa.VsaEngine)(e));
+			this.engine = e;
 		}
 		static utils()
 		{
