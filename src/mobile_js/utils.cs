@@ -24,18 +24,18 @@ namespace mobile_js
 			try
 			{
 				LateBinding resultProperty0 = new LateBinding("result");
-				LateBinding additive0 = new LateBinding("retZoneInfo");
+				LateBinding retZoneInfoProperty0 = new LateBinding("retZoneInfo");
 				LateBinding property0 = new LateBinding("length");
 				Relational lessThan0 = new Relational((int)JSToken.LessThan);
 				LateBinding element0 = new LateBinding("retZoneInfo");
-				LateBinding additive1 = new LateBinding("ARecordCount");
-				LateBinding additive2 = new LateBinding("mmsLen");
+				LateBinding aRecordCountProperty0 = new LateBinding("ARecordCount");
+				LateBinding mmsLenProperty0 = new LateBinding("mmsLen");
 				Plus plus0 = new Plus();
 				Equality equal0 = new Equality((int)JSToken.NotEqual);
 				LateBinding element1 = new LateBinding("retPackage");
-				LateBinding additive3 = new LateBinding("packageName");
-				LateBinding additive4 = new LateBinding("ARecordCount");
-				LateBinding additive5 = new LateBinding("mmsLen");
+				LateBinding packageNameProperty0 = new LateBinding("packageName");
+				LateBinding aRecordCountProperty1 = new LateBinding("ARecordCount");
+				LateBinding mmsLenProperty1 = new LateBinding("mmsLen");
 				Object[] localVars = ((Microsoft.JScript.StackFrame)(((Microsoft.JScript.INeedEngine)(this)).GetEngine().ScriptObjectStackTop())).localVars;
 				localVars[0] = text;
 				localVars[1] = oReturn;
@@ -62,29 +62,29 @@ namespace mobile_js
 				i = 0;
 				for (i = 0; ; i = (i + 1))
 				{
-					additive0.obj = Microsoft.JScript.Convert.ToObject(oResult, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
-					property0.obj = Microsoft.JScript.Convert.ToObject(additive0.GetNonMissingValue(), ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
+					retZoneInfoProperty0.obj = Microsoft.JScript.Convert.ToObject(oResult, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
+					property0.obj = Microsoft.JScript.Convert.ToObject(retZoneInfoProperty0.GetNonMissingValue(), ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
 					if (!(lessThan0.EvaluateRelational(i, property0.GetNonMissingValue()) < 0))
 					{
 						break;
 					}
 					element0.obj = Microsoft.JScript.Convert.ToObject(oResult, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
 					resultData = element0.Call(new Object[] { i }, false, true, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
-					additive1.obj = Microsoft.JScript.Convert.ToObject(resultData, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
-					NumberObject recordCount = Microsoft.JScript.GlobalObject.Number.CreateInstance(new Object[] { additive1.GetNonMissingValue() });
-					additive2.obj = Microsoft.JScript.Convert.ToObject(resultData, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
-					NumberObject mmsLength = Microsoft.JScript.GlobalObject.Number.CreateInstance(new Object[] { additive2.GetNonMissingValue() });
+					aRecordCountProperty0.obj = Microsoft.JScript.Convert.ToObject(resultData, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
+					NumberObject recordCount = Microsoft.JScript.GlobalObject.Number.CreateInstance(new Object[] { aRecordCountProperty0.GetNonMissingValue() });
+					mmsLenProperty0.obj = Microsoft.JScript.Convert.ToObject(resultData, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
+					NumberObject mmsLength = Microsoft.JScript.GlobalObject.Number.CreateInstance(new Object[] { mmsLenProperty0.GetNonMissingValue() });
 					total = plus0.EvaluatePlus(recordCount, mmsLength);
 					if (!(equal0.EvaluateEquality(total, 0)))
 					{
 						element1.obj = Microsoft.JScript.Convert.ToObject(oResult, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
-						additive3.obj = Microsoft.JScript.Convert.ToObject(element1.Call(new Object[] { i }, false, true, ((Microsoft.JScript.INeedEngine)(this)).GetEngine()), ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
-						ret = Microsoft.JScript.Plus.DoOp(Microsoft.JScript.Convert.ToString(ret, true), "短信套餐：" + Microsoft.JScript.Convert.ToString(additive3.GetNonMissingValue(), true) + ";");
+						packageNameProperty0.obj = Microsoft.JScript.Convert.ToObject(element1.Call(new Object[] { i }, false, true, ((Microsoft.JScript.INeedEngine)(this)).GetEngine()), ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
+						ret = Microsoft.JScript.Plus.DoOp(Microsoft.JScript.Convert.ToString(ret, true), "短信套餐：" + Microsoft.JScript.Convert.ToString(packageNameProperty0.GetNonMissingValue(), true) + ";");
 						ret = Microsoft.JScript.Plus.DoOp(Microsoft.JScript.Convert.ToString(ret, true), "总条数：" + Microsoft.JScript.Convert.ToString(total, true) + "条;");
-						additive4.obj = Microsoft.JScript.Convert.ToObject(resultData, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
-						ret = Microsoft.JScript.Plus.DoOp(Microsoft.JScript.Convert.ToString(ret, true), "已优惠" + Microsoft.JScript.Convert.ToString(additive4.GetNonMissingValue(), true) + "条;");
-						additive5.obj = Microsoft.JScript.Convert.ToObject(resultData, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
-						ret = Microsoft.JScript.Plus.DoOp(Microsoft.JScript.Convert.ToString(ret, true), "剩余" + Microsoft.JScript.Convert.ToString(additive5.GetNonMissingValue(), true) + "条;");
+						aRecordCountProperty1.obj = Microsoft.JScript.Convert.ToObject(resultData, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
+						ret = Microsoft.JScript.Plus.DoOp(Microsoft.JScript.Convert.ToString(ret, true), "已优惠" + Microsoft.JScript.Convert.ToString(aRecordCountProperty1.GetNonMissingValue(), true) + "条;");
+						mmsLenProperty1.obj = Microsoft.JScript.Convert.ToObject(resultData, ((Microsoft.JScript.INeedEngine)(this)).GetEngine());
+						ret = Microsoft.JScript.Plus.DoOp(Microsoft.JScript.Convert.ToString(ret, true), "剩余" + Microsoft.JScript.Convert.ToString(mmsLenProperty1.GetNonMissingValue(), true) + "条;");
 					}
 				}
 				returnValue = ret;
