@@ -179,10 +179,9 @@ namespace Peltalia.NMS.Utils
 		{
 			try
 			{
-				bool hasExited = 
+				return 
 					(m_started == false) ||
 					(m_process.HasExited);
-				return hasExited;
 			}
 			catch
 			{
