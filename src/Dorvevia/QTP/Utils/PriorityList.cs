@@ -87,9 +87,9 @@ namespace Dorvevia.QTP.Utils
 
         public void Clear()
         {
-            foreach (KeyValuePair<int, List<TListItem>> list in _list)
+            foreach (KeyValuePair<int, List<TListItem>> entry in _list)
             {
-                list.Value.Clear();
+                entry.Value.Clear();
             }
             _list.Clear();
             _curListEnumerator = null;
