@@ -55,8 +55,7 @@ namespace Dorvevia.QTP.Utils
                 return true;
             }
 
-            bool hasNext = _listEnumerator.MoveNext();
-            if (hasNext)
+            if (_listEnumerator.MoveNext())
             {
                 _curListEnumerator = _listEnumerator.Current.GetEnumerator();
                 return _curListEnumerator.MoveNext();
