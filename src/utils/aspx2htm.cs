@@ -16,18 +16,18 @@ namespace utils
 		
 		public static void process(string src, string objDir, string objFile)
 		{
-			string str;
+			string html;
 
 			WebRequest req = WebRequest.Create(src);
 			using (WebResponse rsp = req.GetResponse())
 			using (StreamReader sr = new StreamReader(rsp.GetResponseStream(), System.Text.Encoding.UTF8))
 			{
 				// Reads response from server
-				str = sr.ReadToEnd();
+				html = sr.ReadToEnd();
 			}
 			
 			// Creates aspx page's equivalent htm file 
-			if (str.Length > 10)
+			if (html.Length > 10)
 			{
 				if (!Directory.Exists(objDir)) 
 				{
@@ -41,7 +41,7 @@ namespace utils
 				{
 					// Write a line to it. 
 					// WriteLine adds a trailing newline.
-					sw.WriteLine(str);
+					sw.WriteLine(html);
 				}
 			}
 		}
