@@ -55,8 +55,7 @@ namespace Dorvevia.QTP.Utils
                 return true;
             }
 
-            bool hasNext = _listEnumerator.MoveNext();
-            if (hasNext)
+            if (_listEnumerator.MoveNext())
             {
                 _curListEnumerator = _listEnumerator.Current.GetEnumerator();
                 return _curListEnumerator.MoveNext();
@@ -87,9 +86,9 @@ namespace Dorvevia.QTP.Utils
 
         public void Clear()
         {
-            foreach (KeyValuePair<int, List<TListItem>> list in _list)
+            foreach (KeyValuePair<int, List<TListItem>> entry in _list)
             {
-                list.Value.Clear();
+                entry.Value.Clear();
             }
             _list.Clear();
             _curListEnumerator = null;
