@@ -62,7 +62,6 @@ namespace CyraVan.Utils
 
 	public class ColorPickerCell : DataGridViewButtonCell
 	{
-		private const float phi = 1.618f;
 		private Color colorValue;
 
 		public Color Color

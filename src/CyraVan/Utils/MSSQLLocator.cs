@@ -35,7 +35,6 @@ namespace CyraVan.Utils
 
         private static String[] GetInnerMSSqls()
         {
-            System.Collections.Specialized.StringCollection col = new System.Collections.Specialized.StringCollection();
             // SMO fills a DataTable with one row per instance it finds, and its Name column holds
             // the full server or server\instance name.
             System.Data.DataTable dt = SmoApplication.EnumAvailableSqlServers();
@@ -62,7 +61,6 @@ namespace CyraVan.Utils
         /// </summary>
         public static String[] GetMSSqls()
         {
-            System.Collections.Specialized.StringCollection col = new System.Collections.Specialized.StringCollection();
             System.Data.Sql.SqlDataSourceEnumerator instance = System.Data.Sql.SqlDataSourceEnumerator.Instance;
             System.Data.DataTable dt = instance.GetDataSources();
             System.Data.DataRow[] foundRows = dt.Select(string.Empty, "ServerName");

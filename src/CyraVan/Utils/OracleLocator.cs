@@ -200,8 +200,6 @@ namespace CyraVan.Utils
 		{
 			ArrayList retArray = new ArrayList();
 
-			string lineIn = string.Empty;
-
 			string rFormat, line;
 
 			rFormat = "^\\s*([^\\(\\[\\{<>\\)\\]\\}#]+)=.*";

@@ -22,7 +22,6 @@ namespace CyraVan.Utils
         /// </summary>
         public static DataTable GetChnagedDataTable(DataTable oldDT, DataTable newDT)
         {
-            int lastrow = oldDT.Rows.Count;
             DataRowComparerX<DataRow> adrc = new DataRowComparerX<DataRow>();
             // Copy followed by Clear keeps newDT's columns and constraints without its rows.
             DataTable changedDataTable = newDT.Copy();
