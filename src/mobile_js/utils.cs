@@ -116,7 +116,7 @@ this.InitializeInstanceFields();
 #endregion
 		Microsoft.JScript.Vsa.VsaEngine Microsoft.JScript.INeedEngine.GetEngine()
 		{
-			if ((this.engine == null))
+			if (this.engine == null)
 			{
 				this.engine = Microsoft.JScript.Vsa.VsaEngine.CreateEngineWithType(typeof(mobile_js.utils).TypeHandle);
 			}
